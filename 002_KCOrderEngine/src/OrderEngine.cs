@@ -1,0 +1,186 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using KC_OrderEngine.Interfaces;
+using KC_OrderEngine.OrderEngineHelpers;
+using KC_OrderEngine_Models.Menu;
+using KC_OrderEngine_Models.Order;
+using KC_OrderEngine_Models.Order.Actions;
+using KC_OrderEngine_Models.Order.Navigation;
+using KC_OrderEngine_Models.OperationResults;
+
+namespace KC_OrderEngine
+{
+    public class OrderEngine : IOrderEngine
+    {
+        /// <summary>
+        /// Builds a new session from the three menus and replays orderRequestList against it. The
+        /// session starts with an empty Order_Vm. Any exception thrown by a request stops the
+        /// replay and propagates to the caller.
+        /// </summary>
+        public Order_Mvvm CreateOrder(StandardMenuVm standardMenuVm, GiftcardMenuVm giftcardMenuVm, PromotionMenuVm promotionMenuVm, List<SingleRequest> orderRequestList)
+        {
+            var orderMvvm = new Order_Mvvm();
+            var order = new Order_Vm();
+            orderMvvm.StandardMenuVm = standardMenuVm;
+            orderMvvm.PromotionMenuVm = promotionMenuVm;
+            orderMvvm.GiftcardMenuVm = giftcardMenuVm;
+            orderMvvm.CurrentOrder = order;
+
+            // Requests are replayed in ascending Order as supplied by the caller. Each replay then
+            // renumbers Order from the history count, so after the loop the values run 1..n in
+            // replay order. The caller's list elements are changed.
+            foreach (var singleRequest in orderRequestList.OrderBy(x => x.Order))
+            {
+                // The result is reassigned because each handler returns the order object that must
+                // be used for the next request.
+                orderMvvm = MakeSingleRequest(orderMvvm, singleRequest);
+            }
+
+            return orderMvvm;
+        }
+        /// <summary>
+        /// Applies one request to the session and returns the updated order. The request is first
+        /// stamped and appended to FullRequestHistory, then verified, then dispatched by its Type.
+        /// Each handler returns the order object that is used from then on.
+        /// </summary>
+        public Order_Mvvm MakeSingleRequest(Order_Mvvm orderMvvm, SingleRequest orderRequest)
+        {
+            var orderEngine_Veryfication = new OrderEngine_Veryfication();
+
+            // When orderMvvm is null, nothing is recorded and the verification below decides
+            // whether to throw.
+            if (orderMvvm != null)
+            {
+                if (orderMvvm.FullRequestHistory == null)
+                {
+                    orderMvvm.FullRequestHistory = new List<SingleRequest>();
+                }
+
+                // Renumbers the request as its 1-based position in FullRequestHistory, overwriting
+                // whatever Order the caller set. For example, with three entries already recorded,
+                // this request gets Order 4. The caller's SingleRequest instance is modified in
+                // place.
+                orderRequest.Order = orderMvvm.FullRequestHistory.Count + 1;
+                // Recording happens before verification and dispatch, so a request that later
+                // throws still stays in FullRequestHistory. CurrentOrder.RequestHistory is only
+                // appended after a handler returns.
+                orderMvvm.FullRequestHistory.Add(orderRequest);
+            }
+            // Runs before the switch so the handlers can rely on the checks made here. On failure
+            // its message is rethrown as a plain Exception, and no handler runs.
+            var getNullResults = orderEngine_Veryfication.HandleNullableObjectVeryfication(orderMvvm, orderRequest);
+
+            if (!getNullResults.IsSuccess)
+            {
+                throw new Exception(getNullResults.ErrorMessage);
+            }
+
+            // Every request type maps to exactly one handler method, and a new helper instance is
+            // created per call. A value with no case throws ArgumentException after the request
+            // has already been added to FullRequestHistory.
+            switch (orderRequest.Type)
+            {
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.InitializeOrder:
+                    var orderEngineInitialzation = new OrderEngine_Initialization();
+                    orderMvvm = orderEngineInitialzation.InitializeCurrentOrder(orderMvvm, orderRequest);
+                    break;
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.InitializeOrderAdditional:
+                    var orderEngineInitializationAdditional = new OrderEngine_Initialization();
+                    orderMvvm = orderEngineInitializationAdditional.InitializeCurrentOrderAdditional(orderMvvm, orderRequest);
+                    break;
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.CreateNewReceipt:
+                    var orderEngineReceipt = new OrderEngine_NewReceipt();
+                    orderMvvm = orderEngineReceipt.CreateNewReceiptForOrder(orderMvvm, orderRequest);
+                    break;
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.NavigateToChosenMenuType:
+                    var orderEngineNavigation = new OrderEngine_Navigation();
+                    orderMvvm = orderEngineNavigation.NavigateToProperMenuType(orderMvvm, orderRequest);
+                    break;
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.ChooseCategoryFromParentCategory:
+                    var orderEngineParentCategory1 = new OrderEngine_Navigation();
+                    orderMvvm = orderEngineParentCategory1.ChangeCurrentMenuCategory(orderMvvm, orderRequest);
+                    break;
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.ChooseItemFromCategory:
+                    var orderEngineItem = new OrderEngine_OrderItem();
+                    orderMvvm = orderEngineItem.OrderItemFromCategory(orderMvvm, orderRequest);
+                    break;
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.ChooseItemFromPromotion:
+                    var orderEnginePromotionItem = new OrderEngine_OrderItem();
+                    orderMvvm =  orderEnginePromotionItem.OrderItemFromPromotion(orderMvvm, orderRequest);
+                    break;
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.ChooseItemFromGiftcard:
+                    var orderEngineGiftCardItem = new OrderEngine_OrderItem();
+                    orderMvvm =  orderEngineGiftCardItem.OrderItemFromGiftcardMenu(orderMvvm, orderRequest);
+                    break;
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.SelectItemFromLevel:
+                    var orderEngineSelectItem = new OrderEngine_OrderItem();
+                    orderMvvm = orderEngineSelectItem.SelectCurrentLevelItem(orderMvvm, orderRequest);
+                    break;
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.DeselectItemFromLevel:
+                    var orderEngineDeselectItem = new OrderEngine_OrderItem();
+                    orderMvvm = orderEngineDeselectItem.DeselectCurrentLevelItem(orderMvvm, orderRequest);
+                    break;
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.ChooseNextLevel:
+                    var orderEngineNextLevel = new OrderEngine_Navigation();
+                    orderMvvm = orderEngineNextLevel.ChooseNextLevel(orderMvvm, orderRequest);
+                    break;
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.ChoosePreviousLevel:
+                    var orderEnginePreviousLevel = new OrderEngine_Navigation();
+                    orderMvvm = orderEnginePreviousLevel.ChoosePreviousLevel(orderMvvm, orderRequest);
+                    break;
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.FinishCustomizationInLevel:
+                    var orderEngineCustomizationfinish = new OrderEngine_OrderItem();
+                    orderMvvm = orderEngineCustomizationfinish.VerifyAndAcceptCurrentParentItemOptions(orderMvvm, orderRequest);
+                    break;
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.CancelCustomizationInLevel:
+                    var orderEngineCustomizationCancel = new OrderEngine_OrderItem();
+                    orderMvvm = orderEngineCustomizationCancel.CancelCurrentParentItemOptions(orderMvvm, orderRequest);
+                    break;
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.EditCustomizationInLevel:
+                    var orderEngineEditCustomization = new OrderEngine_OrderItem();
+                    orderMvvm = orderEngineEditCustomization.EditCurrentParentItemOptions(orderMvvm, orderRequest);
+                    break;
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.SelectItemFromBasket:
+                    var orderEngineSelectItemFromBasket = new OrderEngine_Basket();
+                    orderMvvm = orderEngineSelectItemFromBasket.SelectCurrentBasketItem(orderMvvm, orderRequest);
+                    break;
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.RemoveItemFromBasket:
+                    var orderEngineRemoveItemFromBasket = new OrderEngine_Basket();
+                    orderMvvm = orderEngineRemoveItemFromBasket.RemoveCurrentBasketItem(orderMvvm, orderRequest);
+                    break;
+                // Despite its name, ChangeQuantityItemFromBasket increments the quantity, and the
+                // Reverse variant below decrements it.
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.ChangeQuantityItemFromBasket:
+                    var orderEngineChangeQuantity = new OrderEngine_Basket();
+                    orderMvvm = orderEngineChangeQuantity.IncrementCurrentBasketItem(orderMvvm, orderRequest);
+                    break;
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.ChangeQuantityItemFromBasketReverse:
+                    var orderEnginechangeQuantityReverse = new OrderEngine_Basket();
+                    orderMvvm = orderEnginechangeQuantityReverse.DecrementCurrentBasketItem(orderMvvm, orderRequest);
+                    break;
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.AddMessageModifierFromBasket:
+                    var orderEngineMessageModifier = new OrderEngine_Basket();
+                    orderMvvm = orderEngineMessageModifier.AddMessageModifier(orderMvvm, orderRequest);
+                    break;
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.RemoveMessageModifierFromBasket:
+                    var orderEngineRemoveMessageModifier = new OrderEngine_Basket();
+                    orderMvvm = orderEngineRemoveMessageModifier.RemoveMessageModifier(orderMvvm, orderRequest);
+                    break;
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.CustomNavigationAction:
+                    var orderEngine_ChooseCustomLevel = new OrderEngine_Navigation();
+                    orderMvvm = orderEngine_ChooseCustomLevel.ChooseCustomLevel(orderMvvm, orderRequest);
+                    break;
+                default:
+                    throw new ArgumentException("WRONG ACTION TYPE");
+            }
+            // CurrentOrder.RequestHistory only holds requests whose handler completed.
+            // FullRequestHistory also keeps requests that failed. This line uses the CurrentOrder
+            // returned by the handler, which may differ from the one the session started with.
+            orderMvvm.CurrentOrder.RequestHistory.Add(orderRequest);
+
+            return orderMvvm;
+        }
+
+    }
+}

@@ -1,0 +1,196 @@
+using KC_OrderEngine_Models.Order.Actions;
+using KC_OrderEngine_Models.Order.Enum;
+using KC_OrderEngine_Models.Order.Navigation;
+using KC_OrderEngine_Models.OperationResults;
+using System;
+using System.Collections.Generic;
+
+namespace KC_OrderEngine.OrderEngineHelpers
+{
+    /// <summary>
+    /// Checks whether a request fits the current order and menu state before it is handled.
+    /// </summary>
+    public class OrderEngine_Veryfication
+    {
+        /// <summary>
+        /// The checks run in order: nulls first, then initialisation, then basket contents, then
+        /// the state table. A CreatedAt of DateTime.MinValue.Ticks marks an order that has not been
+        /// initialised. Only the two initialise requests are accepted before that. AddNewReceipt is
+        /// also allowed on an empty basket.
+        /// </summary>
+        internal BasicOperationResultVm HandleNullableObjectVeryfication(Order_Mvvm orderMvvm, SingleRequest orderRequest)
+        {
+            if (orderMvvm == null)
+                return new BasicOperationResultVm(false, "Given order is null!");
+            else if (orderMvvm.CurrentOrder == null && orderRequest.Type  != RequestTypeEnum.Initialise)
+                return new BasicOperationResultVm(false, "Given order is null!");
+            else if (orderMvvm.StandardMenuVm == null)
+                return new BasicOperationResultVm(false, "Standard Menu is null!");
+            else if (orderMvvm.PromotionMenuVm == null)
+                return new BasicOperationResultVm(false, "Promotion Menu is null!");
+            else if (orderRequest.Type != RequestTypeEnum.Initialise && orderRequest.Type != RequestTypeEnum.InitialiseForExistingOrder && orderMvvm.CurrentOrder.CreatedAt  == DateTime.MinValue.Ticks)
+                return new BasicOperationResultVm(false, "Order has not been initialized yet! Use INIT orderRequest");
+            else if (orderRequest.Type != RequestTypeEnum.Initialise && orderRequest.Type != RequestTypeEnum.InitialiseForExistingOrder && orderRequest.Type != RequestTypeEnum.AddNewReceipt && (orderMvvm.CurrentOrder.OrderBasket == null || orderMvvm.CurrentOrder.OrderBasket.Count == 0))
+                return new BasicOperationResultVm(false, "Order doesn't have any receipt!");
+            else if ((orderRequest.Type == RequestTypeEnum.Initialise || orderRequest.Type == RequestTypeEnum.InitialiseForExistingOrder) && orderMvvm.CurrentNavigationPath == null)
+                return new BasicOperationResultVm(true, "");
+
+            // All other requests read both states from the current navigation path.
+            BasicOperationResultVm actionTypeValidationResult = IsActionAllowedForCurrentVmState(
+                orderMvvm.CurrentNavigationPath.MenuNav_MenuState,
+                orderMvvm.CurrentNavigationPath.MenuNav_MenuTypeState,
+                orderRequest.Type);
+
+            return actionTypeValidationResult;
+        }
+        /// <summary>
+        /// Maps each request type to the browsing state and menu type it needs. Unknown types
+        /// always fail.
+        /// </summary>
+        internal BasicOperationResultVm IsActionAllowedForCurrentVmState(OrderMvvmMenuStateEnum currentBrowsingState, OrderMvvmMenuTypeStateEnum currentMenuTypeState, RequestTypeEnum actionType)
+        {
+            // These three states make up level choosing (condiment/addon), used by most
+            // LevelChoosing requests.
+            List<OrderMvvmMenuStateEnum> levelMenuGroup = new List<OrderMvvmMenuStateEnum> { OrderMvvmMenuStateEnum.LevelChoosing, OrderMvvmMenuStateEnum.LevelChoosing_StandardArticle, OrderMvvmMenuStateEnum.LevelChoosing_Promotion };
+
+            switch (actionType)
+            {
+                // Both initialise variants need both states to still be Initialise, so a second
+                // initialisation is refused.
+                case RequestTypeEnum.Initialise:
+                    if (currentBrowsingState != OrderMvvmMenuStateEnum.Initialise || currentMenuTypeState != OrderMvvmMenuTypeStateEnum.Initialise)
+                        return new BasicOperationResultVm(false, "Order VM is already initialized!");
+                    else
+                        return new BasicOperationResultVm(true, "");
+                case RequestTypeEnum.InitialiseForExistingOrder:
+                    if (currentBrowsingState != OrderMvvmMenuStateEnum.Initialise || currentMenuTypeState != OrderMvvmMenuTypeStateEnum.Initialise)
+                        return new BasicOperationResultVm(false, "Order VM is already initialized!");
+                    else
+                        return new BasicOperationResultVm(true, "");
+
+                // New receipts and menu-type changes need the Browse state, under any menu type.
+                case RequestTypeEnum.AddNewReceipt:
+                    if (currentBrowsingState != OrderMvvmMenuStateEnum.Browse)
+                        return new BasicOperationResultVm(false, "New receipt Creating is allowed only in Browse State!");
+                    else
+                        return new BasicOperationResultVm(true, "");
+                case RequestTypeEnum.ChooseMenuType:
+                    if (currentBrowsingState != OrderMvvmMenuStateEnum.Browse)
+                        return new BasicOperationResultVm(false, "Choose menu type is allowed only in Browse State!");
+                    else
+                        return new BasicOperationResultVm(true, "");
+                // Category and category item choices need Browse together with the Standard menu
+                // type.
+                case RequestTypeEnum.ChooseCategory:
+                    if (currentBrowsingState == OrderMvvmMenuStateEnum.Browse && currentMenuTypeState == OrderMvvmMenuTypeStateEnum.Standard)
+                        return new BasicOperationResultVm(true, "");
+                    else
+                        return new BasicOperationResultVm(false, "Choosing category is allowed only in Browse State from Menu Standard!");
+                case RequestTypeEnum.ChooseCategoryItem:
+                    if (currentBrowsingState == OrderMvvmMenuStateEnum.Browse && currentMenuTypeState == OrderMvvmMenuTypeStateEnum.Standard)
+                        return new BasicOperationResultVm(true, "");
+                    else
+                        return new BasicOperationResultVm(false, "Choosing category item is allowed only in Browse State from Menu Standard!");
+                // Promotion items need Browse together with the Promotion menu type.
+                case RequestTypeEnum.ChoosePromotionItem:
+                    if (currentBrowsingState == OrderMvvmMenuStateEnum.Browse && currentMenuTypeState == OrderMvvmMenuTypeStateEnum.Promotion)
+                        return new BasicOperationResultVm(true, "");
+                    else
+                        return new BasicOperationResultVm(false, "Choosing promotion item is allowed only in Browse State from Menu Promotion!");
+                // Gift cards need Browse together with the FoodGiftcard menu type.
+                case RequestTypeEnum.ChooseGiftCard:
+                    if (currentBrowsingState == OrderMvvmMenuStateEnum.Browse && currentMenuTypeState == OrderMvvmMenuTypeStateEnum.FoodGiftcard)
+                        return new BasicOperationResultVm(true, "");
+                    else
+                        return new BasicOperationResultVm(false, "Choosing giftcard is allowed only in Browse State from Menu Food Giftcard!");
+
+                // Unlike the other level actions, choosing the current item leaves out
+                // LevelChoosing_Promotion.
+                case RequestTypeEnum.LevelChoosing_ChooseCurrent:
+                    if (currentBrowsingState == OrderMvvmMenuStateEnum.LevelChoosing_StandardArticle || currentBrowsingState == OrderMvvmMenuStateEnum.LevelChoosing)
+                        return new BasicOperationResultVm(true, "");
+                    else
+                        return new BasicOperationResultVm(false, "Selecting current level item is allowed only in Level choosing state (condiment/addon)!");
+
+                // Every action from here to the reset accepts any of the three level-choosing
+                // states.
+                case RequestTypeEnum.LevelChoosing_DeselectCurrent:
+                    if (levelMenuGroup.Contains(currentBrowsingState))
+                        return new BasicOperationResultVm(true, "");
+                    else
+                        return new BasicOperationResultVm(false, "Deselecting current level item is allowed only in Level choosing state!!");
+
+                case RequestTypeEnum.LevelChoosing_ChooseNextLevel:
+                    if (levelMenuGroup.Contains(currentBrowsingState))
+                        return new BasicOperationResultVm(true, "");
+                    else
+                        return new BasicOperationResultVm(false, "Changing to next level is allowed only in Level choosing state!");
+                case RequestTypeEnum.LevelChoosing_ChoosePreviousLevel:
+                    if (levelMenuGroup.Contains(currentBrowsingState))
+                        return new BasicOperationResultVm(true, "");
+                    else
+                        return new BasicOperationResultVm(false, "Changing to previous level is allowed only in Level choosing state!");
+                case RequestTypeEnum.LevelChoosing_ChoosePathLevel:
+                    if (levelMenuGroup.Contains(currentBrowsingState))
+                        return new BasicOperationResultVm(true, "");
+                    else
+                        return new BasicOperationResultVm(false, "Changing to custom level is allowed only in Level choosing state!");
+                case RequestTypeEnum.LevelChoosing_AcceptArticleLvl:
+                    if (levelMenuGroup.Contains(currentBrowsingState))
+                        return new BasicOperationResultVm(true, "");
+                    else
+                        return new BasicOperationResultVm(false, "accepting article level items is allowed only in Level choosing state!");
+                case RequestTypeEnum.LevelChoosing_ResetLevelItemWithParent:
+                    if (levelMenuGroup.Contains(currentBrowsingState))
+                        return new BasicOperationResultVm(true, "");
+                    else
+                        return new BasicOperationResultVm(false, "canceling article level items with parent is allowed only in Level choosing state!");
+
+                // Editing a basket item needs Browse, under any menu type.
+                case RequestTypeEnum.EditBasketItem:
+                    if (currentBrowsingState == OrderMvvmMenuStateEnum.Browse)
+                        return new BasicOperationResultVm(true, "");
+                    else
+                        return new BasicOperationResultVm(false, "choosing item to edit is allowed only in Browse state!");
+
+                // Every basket item action below, including modifiers, needs the Browse state
+                // only.
+                case RequestTypeEnum.Ritem_SelectCurrent:
+                    if (currentBrowsingState != OrderMvvmMenuStateEnum.Browse)
+                        return new BasicOperationResultVm(false, "Selecting current basket item is allowed only in Browse State!");
+                    else
+                        return new BasicOperationResultVm(true, "");
+                case RequestTypeEnum.Ritem_Remove:
+                    if (currentBrowsingState != OrderMvvmMenuStateEnum.Browse)
+                        return new BasicOperationResultVm(false, "Removing current basket item is allowed only in Browse State!");
+                    else
+                        return new BasicOperationResultVm(true, "");
+                case RequestTypeEnum.Ritem_Increment:
+                    if (currentBrowsingState != OrderMvvmMenuStateEnum.Browse)
+                        return new BasicOperationResultVm(false, "Incrementing current basket item is allowed only in Browse State!");
+                    else
+                        return new BasicOperationResultVm(true, "");
+                case RequestTypeEnum.Ritem_Decrement:
+                    if (currentBrowsingState != OrderMvvmMenuStateEnum.Browse)
+                        return new BasicOperationResultVm(false, "Decrementing current basket item is allowed only in Browse State!");
+                    else
+                        return new BasicOperationResultVm(true, "");
+
+                case RequestTypeEnum.Ritem_Modifier_AddItem:
+                    if (currentBrowsingState != OrderMvvmMenuStateEnum.Browse)
+                        return new BasicOperationResultVm(false, "Adding modifier item is allowed only in Browse State!");
+                    else
+                        return new BasicOperationResultVm(true, "");
+                case RequestTypeEnum.Ritem_Modifier_RemoveItem:
+                    if (currentBrowsingState != OrderMvvmMenuStateEnum.Browse)
+                        return new BasicOperationResultVm(false, "Removing modifier item is allowed only in Browse State!");
+                    else
+                        return new BasicOperationResultVm(true, "");
+
+                // Request types without a case are refused rather than allowed.
+                default:
+                    return new BasicOperationResultVm(false, "Action does not exist!");
+            }
+        }
+    }
+}

@@ -1,5 +1,4 @@
 using System;
-using KC_OrderEngine_Models.Restaurant.CustomDTOs;
 using Logic.Models.Enums;
 
 namespace Logic.Models.Models

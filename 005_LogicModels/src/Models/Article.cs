@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.Contracts;
-using KC_OrderEngine_Models.Restaurant;
 
 namespace Logic.Models.Models
 {

@@ -15,5 +15,20 @@ namespace Logic.Models.Models
             if (handler != null)
                 handler(this, eventArgs);
         }
+
+        protected void OnPropertyChanged(string propertyName)
+        {
+            OnPropertyChanged(new PropertyChangedEventArgs(propertyName));
+        }
+
+        protected void RaiseChanged(PropertyChangedEventArgs eventArgs)
+        {
+            OnPropertyChanged(eventArgs);
+        }
+
+        protected void SetModifiedProperty(string propertyName)
+        {
+            OnPropertyChanged(new PropertyChangedEventArgs(propertyName));
+        }
     }
 }

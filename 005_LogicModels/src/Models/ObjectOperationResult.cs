@@ -20,15 +20,14 @@ namespace Logic.Models.Models
         public ObjectOperationResult(bool isSuccess, bool hasError, string errorMessage, System.Net.HttpStatusCode httpStatusCode) : base(isSuccess, hasError, errorMessage, httpStatusCode) { }
 
         /// <summary>
-        /// Marks the result as a success with HTTP OK; currentObject must not be null, because
-        /// GetType on null throws.
+        /// Marks the result as a success with HTTP OK; a null currentObject leaves ObjectClass null.
         /// </summary>
         public ObjectOperationResult(T currentObject) {
             HasError = false;
             IsSuccess = true;
             CurrentObject = currentObject;
             // Stores the runtime type, which can be a subclass of T.
-            objectClass = currentObject.GetType().FullName;
+            objectClass = currentObject?.GetType().FullName;
             HttpStatusCode = HttpStatusCode.OK;
         }
     }

@@ -1,4 +1,4 @@
-using QuabeRia.Menu;
+using KC_OrderEngine_Models.Menu;
 using System;
 using System.Collections.Generic;
 

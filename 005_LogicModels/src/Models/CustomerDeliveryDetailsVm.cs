@@ -1,0 +1,9 @@
+namespace Logic.Models.Models
+{
+    /// <summary>
+    /// The customer's delivery addresses and contact details, as the server sends them.
+    /// </summary>
+    public class CustomerDeliveryDetailsVm
+    {
+    }
+}

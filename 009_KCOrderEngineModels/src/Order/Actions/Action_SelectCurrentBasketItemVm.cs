@@ -1,0 +1,9 @@
+using System;
+
+namespace KC_OrderEngine_Models.Order.Actions
+{
+    public class Action_SelectCurrentBasketItemVm
+    {
+        public Guid BasketItemToSelect { get; set; }
+    }
+}

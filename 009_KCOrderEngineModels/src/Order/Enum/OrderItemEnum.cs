@@ -1,0 +1,7 @@
+namespace KC_OrderEngine_Models.Order.Enum
+{
+    public enum OrderItemEnum
+    {
+        ParentComposedArticle = 1
+    }
+}

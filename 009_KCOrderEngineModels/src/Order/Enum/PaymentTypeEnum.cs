@@ -1,0 +1,6 @@
+namespace KC_OrderEngine_Models.Order.Enum
+{
+    public enum PaymentTypeEnum
+    {
+    }
+}

@@ -1,0 +1,29 @@
+using System.Linq;
+
+namespace KC_OrderEngine_Models.Order.Helpers
+{
+    public static class OrderCalculationHelper
+    {
+        /// <summary>
+        /// Sum over every row of every receipt of OneBrutto times TotalQuantity, less the row's
+        /// discount values.
+        /// </summary>
+        public static decimal GetTotalBruttoPriceForCurrentOrder(Order_Vm currentOrder)
+        {
+            var total = 0M;
+
+            if (currentOrder.OrderBasket == null)
+                return total;
+
+            foreach (var ritem in currentOrder.OrderBasket.Where(x => x.RitemList != null).SelectMany(x => x.RitemList))
+            {
+                total += ritem.OneBrutto * ritem.TotalQuantity;
+
+                if (ritem.DiscountList != null)
+                    total -= ritem.DiscountList.Sum(x => x.Value);
+            }
+
+            return total;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace KC_OrderEngine_Models.Order
+{
+    /// <summary>
+    /// A payment sent with an order.
+    /// </summary>
+    public class PaymentAction
+    {
+    }
+}

@@ -1,8 +1,5 @@
 using KC_OrderEngine;
-using KC_OrderEngine.OrderRequestHistory;
-using KC_OrderEngine.StandardMenu;
 using KC_OrderEngine_Models.Order.Actions;
-using KC_OrderEngine_Models.Order.Actions.Interface;
 using KC_OrderEngine_Models.Order.Enum;
 using KC_OrderEngine_Models.Order.Navigation;
 using KC_OrderEngine_Models.Veryfication;

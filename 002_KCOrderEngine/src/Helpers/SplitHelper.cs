@@ -56,6 +56,8 @@ namespace KC_OrderEngine.Helpers
 				TotalMeasure = totalQuantityToSplit * sourceRitem.OneMeasure,
 
 				Opt_StartTotalQuantity = sourceRitem.Opt_StartTotalQuantity,
+				VM_Opt_MinQuantity = sourceRitem.VM_Opt_MinQuantity,
+				VM_Opt_MaxQuantity = sourceRitem.VM_Opt_MaxQuantity,
 			};
 			// A sub-item is attached to the new top item; an item without a parent stays
 			// top-level.

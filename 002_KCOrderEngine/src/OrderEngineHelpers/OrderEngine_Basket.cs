@@ -189,7 +189,7 @@ namespace KC_OrderEngine.OrderEngineHelpers
 
             if (orderMvvm.CurrentNavigationPath.Basket_CurrentSelectedItem == null || orderMvvm.CurrentNavigationPath.Basket_CurrentSelectedItem.Equals(Guid.Empty))
             {
-                throw new Exception("There is no selected basket item to increment!");
+                throw new Exception("There is no selected basket item to decrement!");
             }
 
             var currentRootRitemToSelect = orderMvvm.CurrentOrder.OrderBasket[0].RitemList
@@ -197,7 +197,7 @@ namespace KC_OrderEngine.OrderEngineHelpers
 
             if (currentRootRitemToSelect == null)
             {
-                throw new Exception("Current id for item to increment does not exist in Ritem list!");
+                throw new Exception("Current id for item to decrement does not exist in Ritem list!");
             }
 
             #endregion
@@ -367,6 +367,8 @@ namespace KC_OrderEngine.OrderEngineHelpers
                     splittedRitem.ModifierList = new List<Order_RitemModifierVm>();
                 }
 
+                messageModifier.VM_ParentId = splittedRitem.VM_Id;
+                messageModifier.VM_AbsoluteParentId = splittedRitem.VM_AbsoluteParentId;
                 splittedRitem.ModifierList.Add(messageModifier);
                 // The split items are added only after the message is attached; the rest of the
                 // split is left to SplitHelper.

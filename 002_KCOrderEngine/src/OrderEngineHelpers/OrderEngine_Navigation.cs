@@ -327,7 +327,7 @@ namespace KC_OrderEngine.OrderEngineHelpers
         {
             // Level type 1 is component choice, 2 is extra component choice and 3 is removal of
             // extra ingredients; any other value throws.
-            switch (selectedLevel.Type)
+            switch ((int)selectedLevel.Type)
             {
                 case 1:
                     return OrderMvvmMenuStateEnum.ComponentChoice;

@@ -293,7 +293,7 @@ namespace KC_OrderEngine.OrderEngineHelpers
             }
 
             // The snapshot for history is taken before the multipliers below change any
-            // quantities, although it refers to the same item objects.
+            // quantities; it holds copies, so later basket changes leave it as accepted.
             var elementsChosenToSaveToHistory = new Order_ItemSelectedHistoryVm(orderMvvm.TemporaryChosenItems, orderMvvm.CurrentNavigationPath);
 
             //
@@ -498,7 +498,7 @@ namespace KC_OrderEngine.OrderEngineHelpers
                 throw new Exception("There's no such an item in basket!");
             }
 
-            switch(orderMvvm.CurrentNavigationPath.MenuNav_MenuTypeState)
+            switch(temporaryOrderFromHistory.MenuNav_CurrentNavigationMenuType)
             {
                 case OrderMvvmMenuTypeStateEnum.StandardMenu:
                     {

@@ -5,7 +5,6 @@ using Logic.Models.Models;
 using Newtonsoft.Json;
 using Services.Engine.Helpers;
 using Services.Engine.Interfaces;
-using Services.Engine.Services;
 using Services.Models.Models;
 using Services.Models.UrlManagement;
 using System;

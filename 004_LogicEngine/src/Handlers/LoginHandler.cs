@@ -2,12 +2,11 @@ using Logic.Engine.Interfaces;
 using Logic.Models.Models;
 using Newtonsoft.Json;
 using Services.Engine.Interfaces;
-using Services.Engine.Services;
 using Services.Models.Models;
 using Services.Models.UrlManagement;
 using System;
 using System.Threading.Tasks;
-using Members.Resources;
+using LanguageResources = Members.Resources.LanguageResources;
 using LoginResponse = Logic.Models.Models.LoginResponse;
 
 namespace Logic.Engine.Handlers

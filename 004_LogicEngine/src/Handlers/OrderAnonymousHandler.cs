@@ -8,7 +8,6 @@ using Logic.OrderEngine;
 using Newtonsoft.Json;
 using Services.Engine.Helpers;
 using Services.Engine.Interfaces;
-using Services.Engine.Services;
 using Services.Models.Models;
 using Services.Models.UrlManagement;
 using System;

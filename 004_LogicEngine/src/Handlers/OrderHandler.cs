@@ -11,7 +11,6 @@ using Logic.OrderEngine;
 using Newtonsoft.Json;
 using Services.Engine.Helpers;
 using Services.Engine.Interfaces;
-using Services.Models.Interfaces;
 using Services.Models.Models;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using KC_OrderEngine_Models.User;
 using Logic.Engine.Interfaces;
 using Logic.Models.Models;
 using Logic.Models.Models.Giftcard;

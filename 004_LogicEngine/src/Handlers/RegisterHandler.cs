@@ -22,8 +22,7 @@ namespace Logic.Engine.Handlers
         }
 
         /// <summary>
-        /// Registers a user. The version headers are built but null is passed instead, so no
-        /// AppVersion header is sent with this request.
+        /// Registers a user, sending the app version as a header.
         /// </summary>
         public async Task<BaseOperationResult> Register(string firstName, string lastName, string email, string password, string version, System.Net.Http.HttpClientHandler httpClientHandler)
         {
@@ -39,7 +38,7 @@ namespace Logic.Engine.Handlers
             {
                 {"AppVersion", version}
             };
-            var serviceResult = await requestHandler.PostServerBasicOperationResultWithHeaders("register", string.Empty, null, JsonConvert.SerializeObject(login), httpClientHandler);
+            var serviceResult = await requestHandler.PostServerBasicOperationResultWithHeaders("register", string.Empty, headers, JsonConvert.SerializeObject(login), httpClientHandler);
             if (serviceResult.IsSuccess)
             {
                 // An object result is returned as the base result type; it carries no object, only

@@ -7,7 +7,7 @@ namespace Logic.Engine.Handlers
     using Logic.Engine.Interfaces;
     using Logic.Engine.Translators;
     using Logic.Models.Models;
-    using Members.Resources.LanguageResources;
+    using LanguageResources = Members.Resources.LanguageResources;
     using Services.Engine.Helpers;
     using Services.Engine.Interfaces;
 

@@ -5,7 +5,7 @@ namespace Logic.Engine.Handlers
     using System.Threading.Tasks;
     using Logic.Engine.Interfaces;
     using Logic.Models.Models;
-    using Members.Resources.LanguageResources;
+    using LanguageResources = Members.Resources.LanguageResources;
     using Newtonsoft.Json;
     using Services.Engine.Interfaces;
     using Services.Models.Models;

@@ -63,15 +63,15 @@ namespace Logic.Engine.Interfaces
         /// Get list of applicaple alergens.
         /// </summary>
         /// <param name="brandName">The current brand name.</param>
+        /// <param name="storeName">The current normalized store name.</param>
         /// <param name="version">The current version.</param>
-        /// <param name="normalizedNstoreNameame">The current normalized store name.</param>
         /// <param name="accessToken">The access token used for authorization.</param>
         /// <param name="httpClientHandler">Http client handler used to enable ssl validation by fingerprint thumbrint.</param>
         /// <returns>The macthing alergens.</returns>
         Task<ObjectOperationResult<List<AlergenVm>>> GetAllergens(
             string brandName,
+            string storeName,
             string version,
-            string normalizedNstoreNameame,
             string accessToken,
             HttpClientHandler httpClientHandler);
 

@@ -1,5 +1,4 @@
 using Logic.Models.Models;
-using Logic.Models.Translators;
 using Newtonsoft.Json;
 using Services.Models.Models;
 

@@ -1,6 +1,5 @@
 using System;
 using Logic.Models.Models;
-using Logic.Models.Translators;
 using Services.Models.Models;
 using Logic.Models.Enums;
 

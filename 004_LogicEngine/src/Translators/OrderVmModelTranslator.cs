@@ -1,5 +1,4 @@
 using Logic.Models.Models;
-using Logic.Models.Translators;
 using Services.Models.Models;
 using System;
 using System.Collections.Generic;
@@ -33,6 +32,8 @@ namespace Logic.Engine.Translators
             orderVmModel.Opt_FriendlyOrderId = currentOrderVmModelTotranslate.Opt_FriendlyOrderId;
             orderVmModel.ExpectedDeliveryTime = currentOrderVmModelTotranslate.ExpectedDeliveryTime;
             orderVmModel.Opt_TakeawayLink = currentOrderVmModelTotranslate.Opt_TakeawayLink;
+            orderVmModel.TotalPaid = currentOrderVmModelTotranslate.TotalPaid;
+            orderVmModel.UserConfirmedAdultAge = currentOrderVmModelTotranslate.UserConfirmedAdultAge;
 
             if (currentOrderVmModelTotranslate.Receipts != null && currentOrderVmModelTotranslate.Receipts.Any())
             {

@@ -47,7 +47,7 @@ namespace Logic.Engine.Translators
                     {
                         // The child scan runs over all items for every root, so the cost grows
                         // with the square of the item count.
-                        var translatedVmModel = RitemVmModelTranslator.TranslateToRitemVmModel(currentRitemToTranslate, receiptVmServiceModel.RItems.Where(x => x.IdParent.Equals(currentRitemToTranslate.Id)).ToList());
+                        var translatedVmModel = RitemVmModelTranslator.TranslateToRitemVmModel(currentRitemToTranslate, receiptVmServiceModel.RItems.Where(x => x.IdParent.Equals(currentRitemToTranslate.Id)).ToList(), receiptVmServiceModel.RItems);
                         if (receiptVmModel.RItems == null)
                         {
                             receiptVmModel.RItems = new List<RitemVmModel>();

@@ -1,7 +1,6 @@
 using Logic.Models.Models;
 using Services.Models.Models;
 using System;
-using Logic.Models.Translators;
 using KC_OrderEngine_Models.Order;
 
 namespace Logic.Engine.Translators

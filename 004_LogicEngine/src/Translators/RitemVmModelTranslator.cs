@@ -10,9 +10,9 @@ namespace Logic.Engine.Translators
     {
         /// <summary>
         /// childRitemList holds only the direct children of this item, as ReceiptsVmModelTranslator
-        /// passes them.
+        /// passes them; allRitemList is the receipt's full item list, where deeper levels are found.
         /// </summary>
-        internal static RitemVmModel TranslateToRitemVmModel(RitemVmServiceModel currentRitemToTranslate, List<RitemVmServiceModel> childRitemList = null)
+        internal static RitemVmModel TranslateToRitemVmModel(RitemVmServiceModel currentRitemToTranslate, List<RitemVmServiceModel> childRitemList = null, List<RitemVmServiceModel> allRitemList = null)
         {
             var ritemVmModel = new RitemVmModel();
             ritemVmModel.Type = currentRitemToTranslate.Type;
@@ -65,8 +65,7 @@ namespace Logic.Engine.Translators
             }
 
 
-            // Each child is looked up again only inside the same filtered list. That list holds
-            // direct children alone, so grandchildren are not found through this path.
+            // Each child's own children are looked up in the receipt's full item list.
             if (childRitemList != null)
             {
                 if (childRitemList.Any())
@@ -75,7 +74,7 @@ namespace Logic.Engine.Translators
                     {
                         // Items whose Id equals their IdParent would recurse without end and
                         // overflow the stack.
-                        var chileTranslatedVmModel = TranslateToRitemVmModel(currentChildRitemToTranslate, childRitemList.Where(x => x.IdParent.Equals(currentChildRitemToTranslate.Id)).ToList()); ;
+                        var chileTranslatedVmModel = TranslateToRitemVmModel(currentChildRitemToTranslate, allRitemList.Where(x => x.IdParent.Equals(currentChildRitemToTranslate.Id)).ToList(), allRitemList); ;
                         if (ritemVmModel.Childrens == null)
                         {
                             ritemVmModel.Childrens = new List<RitemVmModel>();

@@ -56,6 +56,7 @@ namespace BackendServer
             AddStartupRoutes();
             AddRestaurantRoutes();
             AddAccountRoutes();
+            AddMenuRoutes();
         }
 
         /// <summary>The address it listens on, ending in '/'.</summary>

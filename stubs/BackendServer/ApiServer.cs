@@ -57,6 +57,8 @@ namespace BackendServer
             AddRestaurantRoutes();
             AddAccountRoutes();
             AddMenuRoutes();
+            AddContentRoutes();
+            AddCustomerAddressRoutes();
         }
 
         /// <summary>The address it listens on, ending in '/'.</summary>

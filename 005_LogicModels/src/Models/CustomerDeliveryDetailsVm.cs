@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace Logic.Models.Models
 {
     /// <summary>
@@ -5,5 +7,6 @@ namespace Logic.Models.Models
     /// </summary>
     public class CustomerDeliveryDetailsVm
     {
+        public List<CustomerAddress> CustomerDeliveryAddresses { get; set; }
     }
 }

@@ -57,6 +57,7 @@ namespace BackendServer
             AddRestaurantRoutes();
             AddAccountRoutes();
             AddMenuRoutes();
+            AddOrderRoutes();
             AddContentRoutes();
             AddCustomerAddressRoutes();
         }

@@ -5,5 +5,6 @@ namespace KC_OrderEngine_Models.Order
     /// </summary>
     public class PaymentAction
     {
+        public decimal Amount { get; set; }
     }
 }

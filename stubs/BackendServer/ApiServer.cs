@@ -60,6 +60,9 @@ namespace BackendServer
             AddOrderRoutes();
             AddContentRoutes();
             AddCustomerAddressRoutes();
+            AddTableRoutes();
+            AddPointsRoutes();
+            AddGiftcardRoutes();
         }
 
         /// <summary>The address it listens on, ending in '/'.</summary>

@@ -17,7 +17,7 @@ namespace Tests
     public class BackendFixture
     {
         public const string Brand = "testfebruary";
-        public const string AppVersion = "2.1.0";
+        public const string AppVersion = "1.10.0";
 
         static readonly Lazy<ApiServer> server = new Lazy<ApiServer>(StartServer);
 

@@ -26,13 +26,13 @@ namespace Tests
         [Fact]
         public async Task VersionCheckAcceptsTheCurrentVersionAndRefusesAnOlderOne()
         {
-            var current = await logic.AppVersionHandler.Version(Brand, 2, 1, 0, http);
-            var outdated = await logic.AppVersionHandler.Version(Brand, 2, 0, 9, http);
+            var current = await logic.AppVersionHandler.Version(Brand, 1, 10, 0, http);
+            var outdated = await logic.AppVersionHandler.Version(Brand, 1, 9, 9, http);
 
             Assert.True(current.CurrentObject.IsCurrentVersionValid);
             Assert.False(outdated.CurrentObject.IsCurrentVersionValid);
             Assert.False(outdated.CurrentObject.HasError);
-            Assert.Equal("2.1.0", outdated.CurrentObject.ValidMobileVersionForCurrentBrand);
+            Assert.Equal("1.10.0", outdated.CurrentObject.ValidMobileVersionForCurrentBrand);
             Assert.Equal(backend.Server.Prefix, current.CurrentObject.ValidUrlForCurrentBrand);
         }
 

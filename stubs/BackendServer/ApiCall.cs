@@ -29,6 +29,12 @@ namespace BackendServer
             return Request.Headers[name];
         }
 
+        /// <summary>The store named in the StoreName header (a restaurant's NormalizedName), or empty.</summary>
+        public string StoreName
+        {
+            get { return Header("StoreName") ?? string.Empty; }
+        }
+
         /// <summary>The JSON body read as T.</summary>
         public T Body<T>()
         {

@@ -18,7 +18,7 @@ namespace BackendServer
             Add("GET", "information/news", TokenRule.Optional, call => Reply.Json(Seed.News));
             Add("GET", "information/faq", TokenRule.Optional, call => Reply.Json(Seed.Faq));
             Add("GET", "information/welcomeimagehash", TokenRule.Optional, call => Reply.Json(Seed.WelcomePictureHash));
-            Add("GET", "information/alergen", TokenRule.Optional, Allergens);
+            Add("GET", "information/alergen", TokenRule.Optional, call => StoreEntry(call, Seed.Allergens));
             Add("GET", "customerresource/pdf", TokenRule.Optional, LunchMenuPdf);
             Add("GET", "order/deliverydetails", TokenRule.Optional, DeliveryDetails);
         }
@@ -32,16 +32,6 @@ namespace BackendServer
             }
 
             return Reply.Json(picture);
-        }
-
-        private Reply Allergens(ApiCall call)
-        {
-            if (!Seed.Allergens.TryGetValue(call.Header("StoreName") ?? string.Empty, out var allergens))
-            {
-                return Reply.Error(HttpStatusCode.NotFound, "Unknown store.");
-            }
-
-            return Reply.Json(allergens);
         }
 
         /// <summary>The content of the file the seed names, as JSON (base64).</summary>
@@ -59,7 +49,7 @@ namespace BackendServer
         /// <summary>Today's opening hours of the store, with its open flag and delivery times from its status.</summary>
         private Reply DeliveryDetails(ApiCall call)
         {
-            var store = call.Header("StoreName") ?? string.Empty;
+            var store = call.StoreName;
             if (!Seed.OpeningHours.TryGetValue(store, out var hours) || !Seed.RestaurantStatus.TryGetValue(store, out var status))
             {
                 return Reply.Error(HttpStatusCode.NotFound, "Unknown store.");

@@ -101,7 +101,7 @@ namespace BackendServer
         /// </summary>
         private Reply SubmitOrder(ApiCall call, UserAccount owner)
         {
-            if (!Seed.RestaurantStatus.TryGetValue(call.Header("StoreName") ?? string.Empty, out var store))
+            if (!Seed.RestaurantStatus.TryGetValue(call.StoreName, out var store))
             {
                 return Reply.Error(HttpStatusCode.NotFound, "Unknown store.");
             }

@@ -14,7 +14,7 @@ namespace BackendServer
             Add("GET", "restaurant/list", TokenRule.Optional, call => Reply.Json(Seed.Restaurants));
             Add("GET", "resources/getimageglobal/{hash}", TokenRule.Optional, GetPicture);
             Add("GET", "information/getrestaurantstatus", TokenRule.Optional, RestaurantStatus);
-            Add("GET", "restaurant/dropzones", TokenRule.None, DropZones);
+            Add("GET", "restaurant/dropzones", TokenRule.None, call => StoreEntry(call, Seed.DropZones));
         }
 
         /// <summary>The picture as a base64 JSON string.</summary>
@@ -31,7 +31,7 @@ namespace BackendServer
         /// <summary>The status of the store named in the StoreName header, at the server's time.</summary>
         private Reply RestaurantStatus(ApiCall call)
         {
-            if (!Seed.RestaurantStatus.TryGetValue(call.Header("StoreName") ?? string.Empty, out var status))
+            if (!Seed.RestaurantStatus.TryGetValue(call.StoreName, out var status))
             {
                 return Reply.Error(HttpStatusCode.NotFound, "Unknown store.");
             }
@@ -40,14 +40,15 @@ namespace BackendServer
             return Reply.Json(status);
         }
 
-        private Reply DropZones(ApiCall call)
+        /// <summary>The entry of the store named in the StoreName header.</summary>
+        private static Reply StoreEntry<T>(ApiCall call, Dictionary<string, T> byStore)
         {
-            if (!Seed.DropZones.TryGetValue(call.Header("StoreName") ?? string.Empty, out var dropZones))
+            if (!byStore.TryGetValue(call.StoreName, out var entry))
             {
                 return Reply.Error(HttpStatusCode.NotFound, "Unknown store.");
             }
 
-            return Reply.Json(dropZones);
+            return Reply.Json(entry);
         }
     }
 

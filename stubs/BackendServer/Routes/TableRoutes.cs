@@ -28,7 +28,7 @@ namespace BackendServer
         /// <summary>The table with this QR code in the store named by the StoreName header, or null.</summary>
         private TableModelVm FindTable(ApiCall call, string qrCode)
         {
-            return Seed.Tables.TryGetValue(call.Header("StoreName") ?? string.Empty, out var tables) && qrCode != null && tables.TryGetValue(qrCode, out var table) ? table : null;
+            return Seed.Tables.TryGetValue(call.StoreName, out var tables) && qrCode != null && tables.TryGetValue(qrCode, out var table) ? table : null;
         }
 
         private Reply CheckTable(ApiCall call)
@@ -72,7 +72,7 @@ namespace BackendServer
                 UserIsAdultAgreed = save.UserIsAdultAgreed,
                 DeliveryDetails = new Order_DeliveryDetailsVmExtended { IsAsapDelivery = true, DeliveryType = (int)OrderDeliveryTypeEnum.TableMode, TableQRCode = save.TableQRCode }
             };
-            var minutes = MinutesToDeliver(Seed.RestaurantStatus[call.Header("StoreName")], OrderDeliveryTypeEnum.TableMode);
+            var minutes = MinutesToDeliver(Seed.RestaurantStatus[call.StoreName], OrderDeliveryTypeEnum.TableMode);
             var order = StoreOrder(call.User, transport, check.CurrentObject.CurrentOrder, OrderStatusEnum.SAVED_AT_TABLE, DateTime.Now.AddMinutes(minutes));
             return Reply.Json(new Order_SaveOrderToTableResponse { IsSuccess = true, OrderId = order.Id });
         }

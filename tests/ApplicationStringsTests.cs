@@ -11,6 +11,8 @@ namespace Tests
         {
             Assert.Equal("Operation failed", ApplicationStrings.OperationFailed);
             Assert.Equal("Empty response", ApplicationStrings.EmptyResponse);
+            Assert.Equal("Move forward finished", ApplicationStrings.MoveForwardFinished);
+            Assert.Equal("The current saved basket will be removed.\nDo you want to proceed?", ApplicationStrings.android_CurrentBasketWillBeCleared);
 
             var before = ApplicationStrings.Culture;
             try

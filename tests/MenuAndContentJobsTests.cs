@@ -78,9 +78,8 @@ namespace Tests
             var faq = await logic.InformationHandler.GetFAQList(Brand, "central", AppVersion, token, http);
             var welcomeHash = await logic.InformationHandler.GetWelcomeImageHash(Brand, "central", AppVersion, token, http);
             var welcome = await logic.RestaurantHandler.GetRestaurantImage(Brand, AppVersion, welcomeHash.CurrentObject, token, http);
-            // Named, so that the interface listing the parameters in another order than the handler sends the store as the version.
-            var central = await logic.InformationHandler.GetAllergens(brandName: Brand, storeName: "central", version: AppVersion, accessToken: token, httpClientHandler: http);
-            var harbour = await logic.InformationHandler.GetAllergens(brandName: Brand, storeName: "harbour", version: AppVersion, accessToken: token, httpClientHandler: http);
+            var central = await logic.InformationHandler.GetAllergens(Brand, "central", AppVersion, token, http);
+            var harbour = await logic.InformationHandler.GetAllergens(Brand, "harbour", AppVersion, token, http);
 
             Assert.Equal(new[] { "Summer menu", "Harbour opens" }, news.CurrentObject.Select(n => n.Title));
             Assert.Equal(new DateTime(2024, 8, 31, 23, 59, 59), news.CurrentObject[0].ValidTo);

@@ -29,7 +29,7 @@ namespace Tests
                     {
                         Level(ProductLevel, LevelTypeEnum.Product, 10, 1, 1, new SelectableItemVm { Id = FriesChoice, OptionalArticle = Article(1003, "Fries", 6M) }),
                         Level(ModifierLevel, LevelTypeEnum.OtcondimentModifier, 20, 0, 2, new SelectableItemVm { Id = ExtraCheeseChoice, OptionalModifier = new ModifierVm { Name = "Extra cheese", Count = 1M, IsCountable = true } }),
-                        Level(IngredientLevel, LevelTypeEnum.Ingredient, 30, 0, 0, new SelectableItemVm { Id = LettuceChoice, OptionalIngredient = Article(1004, "Lettuce", 0M) })
+                        Level(IngredientLevel, LevelTypeEnum.Ingredient, 30, 0, 0, new SelectableItemVm { Id = LettuceChoice, OptionalIngredient = Article(1004, "Lettuce", 0.5M) })
                     }
                 }
             };

@@ -1,4 +1,5 @@
 using System.Linq;
+using KC_OrderEngine_Models.Order.Enum;
 
 namespace KC_OrderEngine_Models.Order.Helpers
 {
@@ -6,7 +7,8 @@ namespace KC_OrderEngine_Models.Order.Helpers
     {
         /// <summary>
         /// Sum over every row of every receipt of OneBrutto times TotalQuantity, less the row's
-        /// discount values.
+        /// discount values. Rows of switched-off ingredients (OmittedOptIngredient) are not served
+        /// and not charged.
         /// </summary>
         public static decimal GetTotalBruttoPriceForCurrentOrder(Order_Vm currentOrder)
         {
@@ -15,7 +17,7 @@ namespace KC_OrderEngine_Models.Order.Helpers
             if (currentOrder.OrderBasket == null)
                 return total;
 
-            foreach (var ritem in currentOrder.OrderBasket.Where(x => x.RitemList != null).SelectMany(x => x.RitemList))
+            foreach (var ritem in currentOrder.OrderBasket.Where(x => x.RitemList != null).SelectMany(x => x.RitemList).Where(x => x.Type != RitemTypeEnum.OmittedOptIngredient))
             {
                 total += ritem.OneBrutto * ritem.TotalQuantity;
 

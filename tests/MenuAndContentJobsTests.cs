@@ -34,6 +34,7 @@ namespace Tests
             var promotion = await logic.PromotionHandler.GetPromotionList(Brand, "central", AppVersion, token, http);
             var giftcard = await logic.GiftcardHandler.GetRestaurantGiftcardMenu(Brand, "central", AppVersion, token, http);
             var updated = await logic.ArticlesHandler.GetLastMenuUpdateTime(Brand, "central", AppVersion, token, http);
+            var nowhere = await logic.ArticlesHandler.GetArticles(Brand, "nowhere", AppVersion, token, http);
 
             var now = DateTime.Now;
             var order = OrderEngineHelper.InitOrderVm(now, standard.CurrentObject, promotion.CurrentObject, giftcard.CurrentObject);
@@ -46,6 +47,8 @@ namespace Tests
             Assert.Equal(M.LunchDeal, promotion.CurrentObject.PromotionList.Single().Id);
             Assert.Equal(M.GiftCard, giftcard.CurrentObject.GiftcardDefinitionList.Single().Id);
             Assert.Equal(standard.CurrentObject.LastMenuUpdateTime, updated.CurrentObject);
+            Assert.False(nowhere.IsSuccess);
+            Assert.Equal(HttpStatusCode.NotFound, nowhere.HttpStatusCode);
         }
 
         [Fact]

@@ -18,12 +18,23 @@ using M = Tests.OrderEngineMenus;
 namespace Tests
 {
     [Collection("Backend")]
-    public class OrderingJobsTests
+    public class OrderingJobsTests : IDisposable
     {
         const string Store = "central";
         const int DipChoice = 122;
+        readonly BackendFixture backend;
         readonly LogicCollection logic = new LogicCollection();
         readonly HttpClientHandler http = new HttpClientHandler();
+
+        public OrderingJobsTests(BackendFixture backend)
+        {
+            this.backend = backend;
+        }
+
+        public void Dispose()
+        {
+            backend.Server.PaymentsSucceed = false;
+        }
 
         /// <summary>
         /// A Burger (Extra cheese; Fries with a Dip, so its rows go three deep) and a Cola, 32.50 in
@@ -64,6 +75,7 @@ namespace Tests
         public async Task SubmittedOrderIsTakenForItsOwnerAndATamperedBasketIsRefused()
         {
             var token = await SignInNewUser(logic, http);
+            backend.Server.PaymentsSucceed = true;
             var submitted = await logic.OrderHandler.SubmitOrder(await BurgerAndCola(logic, http, token), new List<PaymentAction> { new PaymentAction { Amount = 32.5M } },
                 OrderDeliveryTypeEnum.TakeAway, true, null, null, null, null, Brand, Store, true, AppVersion, token, http);
             var status = await Status(submitted.CurrentObject.OrderId, token);
@@ -135,6 +147,7 @@ namespace Tests
             var token = await SignInNewUser(logic, http);
             var order = await BurgerAndCola(logic, http, token);
             var hash = OrderEngineHelper.GetHashFromOrder(order.CurrentOrder);
+            backend.Server.PaymentsSucceed = true;
             var orderId = await Submit(order, token, payments: new List<PaymentAction> { new PaymentAction { Amount = 20M }, new PaymentAction { Amount = 12.5M } });
 
             var history = (await logic.OrderHandler.GetUserOrderHistoryList(Brand, Store, AppVersion, token, http)).CurrentObject.Single();

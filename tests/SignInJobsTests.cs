@@ -65,11 +65,13 @@ namespace Tests
         {
             var known = await logic.LoginHandler.LoginFacebook("fb-token-erik", AppVersion, http);
             var unknown = await logic.LoginHandler.LoginFacebook("fb-token-nobody", AppVersion, http);
+            var withoutPassword = await logic.LoginHandler.Login("erik.lund@example.com", null, AppVersion, http);
 
             Assert.True(known.IsSuccess);
             Assert.NotEmpty(known.CurrentObject.AccessToken);
             Assert.False(unknown.IsSuccess);
             Assert.Equal("The external login could not be verified.", unknown.ErrorMessage);
+            Assert.False(withoutPassword.IsSuccess);
         }
     }
 

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
@@ -15,12 +16,23 @@ using static Tests.BackendFixture;
 namespace Tests
 {
     [Collection("Backend")]
-    public class TablePointsGiftcardJobsTests
+    public class TablePointsGiftcardJobsTests : IDisposable
     {
         const string Store = "central";
         const string Table = "T-CENTRAL-04";
+        readonly BackendFixture backend;
         readonly LogicCollection logic = new LogicCollection();
         readonly HttpClientHandler http = new HttpClientHandler();
+
+        public TablePointsGiftcardJobsTests(BackendFixture backend)
+        {
+            this.backend = backend;
+        }
+
+        public void Dispose()
+        {
+            backend.Server.PaymentsSucceed = false;
+        }
 
         async Task<string> SignIn(string email, string password)
         {
@@ -44,7 +56,12 @@ namespace Tests
             var back = (await logic.OrderTableHandler.GetSavedOrder(Brand, Store, AppVersion, token, http)).CurrentObject;
             var special = await logic.OrderTableHandler.GetSpecialDiscount(orderId, Brand, Store, AppVersion, token, http);
             var code = await logic.OrderTableHandler.GetCodeDiscount("SUMMER20", orderId, Brand, Store, AppVersion, token, http);
-            var paid = await logic.OrderTableHandler.PayForSavedTable(orderId, new List<PaymentAction> { new PaymentAction { Amount = 32.5M } }, Brand, Store, AppVersion, token, http);
+            var payments = new List<PaymentAction> { new PaymentAction { Amount = 32.5M } };
+            var unpaid = await logic.OrderTableHandler.PayForSavedTable(orderId, payments, Brand, Store, AppVersion, token, http);
+            var waiting = (await logic.OrderTableHandler.GetSavedOrder(Brand, Store, AppVersion, token, http)).CurrentObject;
+            var pointsWhileWaiting = (await logic.OrderHandler.GetOrderPoints(Brand, Store, AppVersion, token, http)).CurrentObject;
+            backend.Server.PaymentsSucceed = true;
+            var paid = await logic.OrderTableHandler.PayForSavedTable(orderId, payments, Brand, Store, AppVersion, token, http);
             var again = await logic.OrderTableHandler.PayForSavedTable(orderId, null, Brand, Store, AppVersion, token, http);
             var afterPaying = await logic.OrderTableHandler.GetSavedOrder(Brand, Store, AppVersion, token, http);
 
@@ -60,7 +77,13 @@ namespace Tests
             Assert.Equal(new[] { "Burger", "Lettuce", "Fries", "Dip", "Cola" }, back.Receipts.Single().RItems.Select(r => r.Name));
             Assert.Equal(2.75M, special.CurrentObject.DiscountValue);
             Assert.Equal(6.5M, code.CurrentObject.DiscountValue);
+            Assert.Equal(BrandOperationStatusEnum.PENDING_FROM_CUSTOMER, unpaid.CurrentObject.OrderPaymentResponseList.Single().Status);
+            Assert.Equal(0M, unpaid.CurrentObject.OrderPaymentResponseList.Single().AmountPaid);
+            Assert.Equal(OrderStatusEnum.SAVED_AT_TABLE_PENDING_CLIENT_PAYMENT, waiting.Status);
+            Assert.Equal(0M, waiting.TotalPaid);
+            Assert.Empty(pointsWhileWaiting);
             Assert.True(paid.CurrentObject.IsSuccess);
+            Assert.Equal(32.5M, paid.CurrentObject.OrderPaymentResponseList.Single().AmountPaid);
             Assert.Equal(32, (await logic.OrderHandler.GetOrderPoints(Brand, Store, AppVersion, token, http)).CurrentObject.Single().PointsAmount);
             Assert.False(again.IsSuccess);
             Assert.Equal("No such order waiting at a table.", again.ErrorMessage);

@@ -56,12 +56,13 @@ namespace BackendServer
             return Reply.Ok();
         }
 
-        /// <summary>A refused sign-in is a 200 carrying ErrorMessage, as the client reads it.</summary>
+        /// <summary>A refused sign-in is a 200 carrying ErrorMessage, as the client reads it. A login
+        /// without a password signs nobody in (an account made by Facebook sign-in has none).</summary>
         private Reply Login(ApiCall call)
         {
             var body = call.Body<Dictionary<string, string>>();
             if (body.TryGetValue("username", out var email) && email != null && Users.TryGetValue(email, out var user)
-                && body.TryGetValue("password", out var password) && user.Password == password)
+                && body.TryGetValue("password", out var password) && !string.IsNullOrEmpty(password) && user.Password == password)
             {
                 return Reply.Json(IssueTokens(user));
             }

@@ -15,11 +15,11 @@ namespace BackendServer
         private void AddContentRoutes()
         {
             Add("GET", "resources/getimage/{pictureId}", TokenRule.Optional, GetArticlePicture);
-            Add("GET", "information/news", TokenRule.Optional, call => Reply.Json(Seed.News));
-            Add("GET", "information/faq", TokenRule.Optional, call => Reply.Json(Seed.Faq));
-            Add("GET", "information/welcomeimagehash", TokenRule.Optional, call => Reply.Json(Seed.WelcomePictureHash));
+            Add("GET", "information/news", TokenRule.Optional, KnownStore(call => Reply.Json(Seed.News)));
+            Add("GET", "information/faq", TokenRule.Optional, KnownStore(call => Reply.Json(Seed.Faq)));
+            Add("GET", "information/welcomeimagehash", TokenRule.Optional, KnownStore(call => Reply.Json(Seed.WelcomePictureHash)));
             Add("GET", "information/alergen", TokenRule.Optional, call => StoreEntry(call, Seed.Allergens));
-            Add("GET", "customerresource/pdf", TokenRule.Optional, LunchMenuPdf);
+            Add("GET", "customerresource/pdf", TokenRule.Optional, KnownStore(LunchMenuPdf));
             Add("GET", "order/deliverydetails", TokenRule.Optional, DeliveryDetails);
         }
 

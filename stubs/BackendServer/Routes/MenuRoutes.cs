@@ -7,10 +7,10 @@ namespace BackendServer
     {
         private void AddMenuRoutes()
         {
-            Add("GET", "restaurant/restaurantmenu", TokenRule.Optional, call => Reply.Json(Seed.Menus.Standard));
-            Add("GET", "restaurant/lastmenuupdate", TokenRule.Optional, call => Reply.Json(Seed.Menus.Standard.LastMenuUpdateTime));
-            Add("GET", "restaurant/restaurantpromotion", TokenRule.Optional, call => Reply.Json(Seed.Menus.Promotion));
-            Add("GET", "restaurant/restaurantgiftcardmenu", TokenRule.Optional, call => Reply.Json(Seed.Menus.Giftcard));
+            Add("GET", "restaurant/restaurantmenu", TokenRule.Optional, KnownStore(call => Reply.Json(Seed.Menus.Standard)));
+            Add("GET", "restaurant/lastmenuupdate", TokenRule.Optional, KnownStore(call => Reply.Json(Seed.Menus.Standard.LastMenuUpdateTime)));
+            Add("GET", "restaurant/restaurantpromotion", TokenRule.Optional, KnownStore(call => Reply.Json(Seed.Menus.Promotion)));
+            Add("GET", "restaurant/restaurantgiftcardmenu", TokenRule.Optional, KnownStore(call => Reply.Json(Seed.Menus.Giftcard)));
         }
     }
 

@@ -36,6 +36,12 @@ namespace BackendServer
 
         private int lastPointsId;
 
+        /// <summary>
+        /// Off by default, and set only by a test's own call: then payments are answered as paid in
+        /// full and count toward the order's TotalPaid.
+        /// </summary>
+        public bool PaymentsSucceed { get; set; }
+
         /// <summary>Taken orders by id.</summary>
         public Dictionary<string, StoredOrder> Orders { get; } = new Dictionary<string, StoredOrder>();
 
@@ -119,6 +125,7 @@ namespace BackendServer
             var status = chosen == null ? OrderStatusEnum.PENDING_POS_ACCEPTANCE_ASAP
                 : chosen < earliest ? OrderStatusEnum.PENDING_CLIENT_DIFFERENT_TIME_ACCEPTANCE : OrderStatusEnum.PENDING_POS_ACCEPTANCE_TIME_CHOSEN;
             var order = StoreOrder(owner, transport, check.CurrentObject.CurrentOrder, status, chosen == null || chosen < earliest ? earliest : chosen.Value);
+            order.Paid = PaymentsSucceed;
             if (owner != null)
             {
                 order.Points = AddPoints(owner, (int)Math.Floor(order.TotalBrutto * Seed.OrderPointsPerCurrencyUnit));
@@ -128,8 +135,19 @@ namespace BackendServer
             {
                 IsSuccess = true,
                 OrderId = order.Id,
-                OrderPaymentResponseList = transport.PaymentList?.Select(p => new OrderPaymentResponse { AmountPaid = p.Amount, Status = BrandOperationStatusEnum.CREATED }).ToList()
+                OrderPaymentResponseList = PaymentResponses(transport.PaymentList)
             });
+        }
+
+        /// <summary>
+        /// The answer to each payment. The stand-in performs no billing: unless PaymentsSucceed is set,
+        /// each payment is pending from the customer with nothing paid.
+        /// </summary>
+        private List<OrderPaymentResponse> PaymentResponses(List<PaymentAction> payments)
+        {
+            return payments?.Select(p => PaymentsSucceed
+                ? new OrderPaymentResponse { AmountPaid = p.Amount, Status = BrandOperationStatusEnum.CREATED }
+                : new OrderPaymentResponse { AmountPaid = 0M, Status = BrandOperationStatusEnum.PENDING_FROM_CUSTOMER }).ToList();
         }
 
         private static int MinutesToDeliver(RestaurantStatusModel store, OrderDeliveryTypeEnum deliveryType)
@@ -398,7 +416,10 @@ namespace BackendServer
 
         public decimal TotalBrutto => OrderCalculationHelper.GetTotalBruttoPriceForCurrentOrder(Order);
 
-        public decimal TotalPaid => Transport.PaymentList?.Sum(p => p.Amount) ?? 0M;
+        /// <summary>Whether its payments were answered as paid.</summary>
+        public bool Paid { get; set; }
+
+        public decimal TotalPaid => Paid ? Transport.PaymentList?.Sum(p => p.Amount) ?? 0M : 0M;
     }
 
     public partial class SeedData

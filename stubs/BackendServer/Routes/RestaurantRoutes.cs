@@ -1,6 +1,7 @@
 // Stand-in for the brand's API server: the brand's restaurants, their pictures, status and drop zones.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using Logic.Models.Models;
 using Newtonsoft.Json.Linq;
@@ -38,6 +39,12 @@ namespace BackendServer
 
             status.CurrentRestaurantDateTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             return Reply.Json(status);
+        }
+
+        /// <summary>The handler, for a store of the seed only; any other store is refused with 404.</summary>
+        private RouteHandler KnownStore(RouteHandler handler)
+        {
+            return call => Seed.Restaurants.Any(r => r.NormalizedName == call.StoreName) ? handler(call) : Reply.Error(HttpStatusCode.NotFound, "Unknown store.");
         }
 
         /// <summary>The entry of the store named in the StoreName header.</summary>

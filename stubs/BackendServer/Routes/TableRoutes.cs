@@ -1,7 +1,8 @@
 // Stand-in for the brand's API server: orders saved to a restaurant table, to be paid later. A table
 // is known by the QR code on it; a saved basket is checked like a submitted one and kept with the
-// orders, waiting at the table until the customer pays it (which books the order's points). The
-// special and code discounts are priced on the saved order.
+// orders, waiting at the table until the customer pays it (which books the order's points); a payment
+// answered unpaid leaves it waiting for the customer's payment. The special and code discounts are
+// priced on the saved order.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -45,7 +46,7 @@ namespace BackendServer
         /// <summary>The user's orders waiting at a table, oldest first.</summary>
         private IEnumerable<StoredOrder> SavedOrders(UserAccount user)
         {
-            return Orders.Values.Where(o => o.Owner == user && o.Status == OrderStatusEnum.SAVED_AT_TABLE);
+            return Orders.Values.Where(o => o.Owner == user && (o.Status == OrderStatusEnum.SAVED_AT_TABLE || o.Status == OrderStatusEnum.SAVED_AT_TABLE_PENDING_CLIENT_PAYMENT));
         }
 
         /// <summary>A refused basket is a reply with HasError and the check's message.</summary>
@@ -98,13 +99,22 @@ namespace BackendServer
             }
 
             order.Transport.PaymentList = payment.PaymentList;
-            order.Status = OrderStatusEnum.SAVED_AT_TABLE_PAID_CLIENT;
-            order.Points = AddPoints(call.User, (int)Math.Floor(order.TotalBrutto * Seed.OrderPointsPerCurrencyUnit));
+            order.Paid = PaymentsSucceed;
+            if (PaymentsSucceed)
+            {
+                order.Status = OrderStatusEnum.SAVED_AT_TABLE_PAID_CLIENT;
+                order.Points = AddPoints(call.User, (int)Math.Floor(order.TotalBrutto * Seed.OrderPointsPerCurrencyUnit));
+            }
+            else
+            {
+                order.Status = OrderStatusEnum.SAVED_AT_TABLE_PENDING_CLIENT_PAYMENT;
+            }
+
             return Reply.Json(new Order_SubmitResponse
             {
                 IsSuccess = true,
                 OrderId = order.Id,
-                OrderPaymentResponseList = payment.PaymentList?.Select(p => new OrderPaymentResponse { AmountPaid = p.Amount, Status = BrandOperationStatusEnum.CREATED }).ToList()
+                OrderPaymentResponseList = PaymentResponses(payment.PaymentList)
             });
         }
 

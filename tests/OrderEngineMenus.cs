@@ -8,13 +8,15 @@ namespace Tests
     /// <summary>
     /// A small menu of each kind for driving the order engine: category 10 holds two simple
     /// articles (Cola, Water) and a composed Burger whose one composed article has a product level
-    /// (Fries, exactly one), a modifier level (Extra cheese) and an ingredient level (Lettuce).
+    /// (Fries, exactly one), a modifier level (Extra cheese) and an ingredient level (Lettuce),
+    /// then a second composed article with a sauce level (Mayo).
     /// </summary>
     public static class OrderEngineMenus
     {
         public const int Category = 10, Cola = 100, Water = 101, Burger = 102, LunchDeal = 500;
         public const int BurgerParts = 1, ProductLevel = 11, ModifierLevel = 12, IngredientLevel = 13;
-        public const int FriesChoice = 111, ExtraCheeseChoice = 121, LettuceChoice = 131;
+        public const int BurgerSauces = 2, SauceLevel = 14;
+        public const int FriesChoice = 111, ExtraCheeseChoice = 121, LettuceChoice = 131, MayoChoice = 141;
         public const string GiftCard = "GC50";
 
         public static StandardMenuVm Standard()
@@ -31,6 +33,11 @@ namespace Tests
                         Level(ModifierLevel, LevelTypeEnum.OtcondimentModifier, 20, 0, 2, new SelectableItemVm { Id = ExtraCheeseChoice, OptionalModifier = new ModifierVm { Name = "Extra cheese", Count = 1M, IsCountable = true } }),
                         Level(IngredientLevel, LevelTypeEnum.Ingredient, 30, 0, 0, new SelectableItemVm { Id = LettuceChoice, OptionalIngredient = Article(1004, "Lettuce", 0.5M) })
                     }
+                },
+                new ComposedArticleVm
+                {
+                    Id = BurgerSauces,
+                    LevelList = new List<LevelVm> { Level(SauceLevel, LevelTypeEnum.OtcondimentModifier, 10, 0, 1, new SelectableItemVm { Id = MayoChoice, OptionalModifier = new ModifierVm { Name = "Mayo", Count = 1M, IsCountable = true } }) }
                 }
             };
 

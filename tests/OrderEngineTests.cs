@@ -40,6 +40,9 @@ namespace Tests
             order = OrderEngineHelper.SelectLevelItem(order, Guid.NewGuid(), burger, burger, M.ModifierLevel, M.ExtraCheeseChoice, T);
             order = OrderEngineHelper.ChooseNextLevel(order, T);
             order = OrderEngineHelper.DeselectLevelItem(order, order.TemporaryChosenItems.Single(x => x.VM_LevelId == M.IngredientLevel).VM_Id, T);
+            order = OrderEngineHelper.ChooseNextLevel(order, T);
+            order = OrderEngineHelper.ChoosePreviousLevel(order, T);
+            Assert.Equal(M.IngredientLevel, order.CurrentNavigationPath.MenuNav_CurrentSelectedLevel);
             order = OrderEngineHelper.ChoosePreviousLevel(order, T);
             Assert.Equal(M.ModifierLevel, order.CurrentNavigationPath.MenuNav_CurrentSelectedLevel);
             order = OrderEngineHelper.ChooseCustomLevel(order, M.BurgerParts, M.ProductLevel, T);
@@ -125,6 +128,24 @@ namespace Tests
         }
 
         [Fact]
+        public void AcceptRefusesAModifierWhoseParentRowWasDeselected()
+        {
+            var burger = Guid.NewGuid();
+            var fries = Guid.NewGuid();
+            var order = OrderEngineHelper.ChooseCategoryItem(InCategory(), burger, M.Category, M.Burger, T);
+            order = OrderEngineHelper.SelectLevelItem(order, fries, burger, burger, M.ProductLevel, M.FriesChoice, T);
+            order = OrderEngineHelper.ChooseNextLevel(order, T);
+            order = OrderEngineHelper.SelectLevelItem(order, Guid.NewGuid(), fries, burger, M.ModifierLevel, M.ExtraCheeseChoice, T);
+            order = OrderEngineHelper.ChoosePreviousLevel(order, T);
+            order = OrderEngineHelper.DeselectLevelItem(order, fries, T);
+            order = OrderEngineHelper.SelectLevelItem(order, Guid.NewGuid(), burger, burger, M.ProductLevel, M.FriesChoice, T);
+
+            var ex = Assert.Throws<Exception>(() => OrderEngineHelper.AcceptParentItemOptions(order, T));
+            Assert.StartsWith("Could not add current modifier to parent article", ex.Message);
+            Assert.Empty(Rows(order));
+        }
+
+        [Fact]
         public void EditThenAcceptKeepsTheLineQuantityFromAnotherMenu()
         {
             var burger = Guid.NewGuid();
@@ -137,6 +158,30 @@ namespace Tests
             order = OrderEngineHelper.AcceptParentItemOptions(order, T);
 
             AssertBasket(order, "Burger x2 [Extra cheese], Lettuce x2 OmittedOptIngredient, Fries x2", 52M);
+        }
+
+        [Fact]
+        public void QuantityChangesReachTheSelectedItemsRowsInEveryReceipt()
+        {
+            var burger = Guid.NewGuid();
+            var order = AddBurger(InCategory(), burger);
+            // two more chairs' receipts; the Fries row of the burger is held by the last one
+            foreach (var chair in new[] { 2, 3 })
+            {
+                order = new KC_OrderEngine.OrderEngine().MakeSingleRequest(order, new SingleRequest { RequestTime = T.Ticks, Type = RequestTypeEnum.AddNewReceipt, RequestBody = JsonConvert.SerializeObject(new Action_NewReceipt { UniqueId = Guid.NewGuid(), TableNr = 1, ChairNr = chair }) });
+            }
+            var fries = Rows(order).Single(x => x.Name == "Fries");
+            Rows(order).Remove(fries);
+            order.CurrentOrder.OrderBasket[2].RitemList = new List<Order_RitemVm> { fries };
+
+            order = OrderEngineHelper.SelectCurrentBasketItem(order, burger, T);
+            order = OrderEngineHelper.IncrementBasketItem(order, T);
+            Assert.Equal(2M, fries.TotalQuantity);
+            order = OrderEngineHelper.IncrementBasketItem(order, T);
+            order = OrderEngineHelper.DecrementBasketItem(order, T);
+            Assert.Equal(2M, fries.TotalQuantity);
+            order = OrderEngineHelper.RemoveCurrentBasketItem(order, T);
+            Assert.Empty(order.CurrentOrder.OrderBasket[2].RitemList);
         }
 
         [Fact]

@@ -107,7 +107,7 @@ namespace KC_OrderEngine.OrderEngineHelpers
             {
                 // ToList takes a snapshot first, so removing from RitemList inside the loop does
                 // not change the sequence being enumerated.
-                var groupedItems = orderMvvm.CurrentOrder.OrderBasket[i].RitemList
+                var groupedItems = (orderMvvm.CurrentOrder.OrderBasket[i].RitemList ?? new List<Order_RitemVm>())
                     .Where(x => x.VM_AbsoluteParentId.Equals(orderMvvm.CurrentNavigationPath.Basket_CurrentSelectedItem)).ToList();
 
                 foreach (var ritemToRemove in groupedItems)
@@ -156,9 +156,9 @@ namespace KC_OrderEngine.OrderEngineHelpers
 
             #endregion
 
-            // The group is the root plus every item whose VM_AbsoluteParentId points to it,
-            // including split copies, so all of them grow together.
-            var groupedItems = orderMvvm.CurrentOrder.OrderBasket[0].RitemList
+            // The group is the root plus every item whose VM_AbsoluteParentId points to it in any
+            // receipt, including split copies, so all of them grow together.
+            var groupedItems = orderMvvm.CurrentOrder.OrderBasket.SelectMany(x => x.RitemList ?? new List<Order_RitemVm>())
                     .Where(x => x.VM_AbsoluteParentId.Equals(orderMvvm.CurrentNavigationPath.Basket_CurrentSelectedItem)).ToList();
 
             // Each item in the group is raised by one unit; the last argument is passed through to
@@ -202,9 +202,9 @@ namespace KC_OrderEngine.OrderEngineHelpers
 
             #endregion
 
-            // The group is collected only from OrderBasket[0], so items of the selected root held
-            // in other receipts are not decremented.
-            var groupedItems = orderMvvm.CurrentOrder.OrderBasket[0].RitemList
+            // The group is collected from every receipt, as in removal, so items of the selected
+            // root held in other receipts are decremented too.
+            var groupedItems = orderMvvm.CurrentOrder.OrderBasket.SelectMany(x => x.RitemList ?? new List<Order_RitemVm>())
                     .Where(x => x.VM_AbsoluteParentId.Equals(orderMvvm.CurrentNavigationPath.Basket_CurrentSelectedItem)).ToList();
 
             //check if decrementation does not exceed under zero in result

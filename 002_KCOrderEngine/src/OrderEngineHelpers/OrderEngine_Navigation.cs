@@ -99,7 +99,7 @@ namespace KC_OrderEngine.OrderEngineHelpers
 
         /// <summary>
         /// Steps back one level by display weight; at the first level it moves to the composed
-        /// article with the next lower id, and it lands on that article's lowest-weight level.
+        /// article with the next lower id, and it lands on that article's highest-weight level.
         /// </summary>
         internal Order_Mvvm ChoosePreviousLevel(Order_Mvvm orderMvvm, SingleRequest orderRequest)
         {
@@ -128,9 +128,9 @@ namespace KC_OrderEngine.OrderEngineHelpers
                 var selectedComposedArticle = currentSelectedArticle.ComposedArticleList.Where(x => x.Id < currentSelectedComposedArticleId).
                     OrderByDescending(x => x.Id).First();
 
-                // Entering an earlier composed article starts at its lowest-weight level, not its
-                // last one. First throws if that article has no levels.
-                var selectedLevel = selectedComposedArticle.LevelList.OrderBy(x => x.DisplayWeight).First();
+                // Entering an earlier composed article lands on its highest-weight level, its last
+                // one. First throws if that article has no levels.
+                var selectedLevel = selectedComposedArticle.LevelList.OrderByDescending(x => x.DisplayWeight).First();
 
                 orderMvvm.CurrentNavigationPath.MenuNav_CurrentSelectedLevel = selectedLevel.Id;
                 orderMvvm.CurrentNavigationPath.MenuNav_CurrentSelectedComposedArticle = selectedComposedArticle.Id;

@@ -333,6 +333,7 @@ namespace KC_OrderEngine.OrderEngineHelpers
                 if(candidateParentRitemModifierToConsolidateWith == null)
                 {
                     composedArticleVerificationErrors.Add($"Could not add current modifier to parent article, because it cannot be found! Rmodifier to add: {currentRmodifierToAddToBasket.VM_Id} ({currentRmodifierToAddToBasket.RitemModifier.Name}), Id to look for {currentRmodifierToAddToBasket.VM_ParentId}");
+                    continue;
                 }
 
                 if (candidateParentRitemModifierToConsolidateWith.ModifierList == null)
@@ -340,6 +341,12 @@ namespace KC_OrderEngine.OrderEngineHelpers
                     candidateParentRitemModifierToConsolidateWith.ModifierList = new List<Order_RitemModifierVm>();
                 }
                 candidateParentRitemModifierToConsolidateWith.ModifierList.Add(currentRmodifierToAddToBasket.RitemModifier);
+            }
+
+            // A modifier whose parent row is no longer chosen refuses the accept, as a level error does.
+            if (composedArticleVerificationErrors.Any())
+            {
+                throw new Exception(String.Join("\r\n",composedArticleVerificationErrors));
             }
 
             //Pobierz rodzica do najbliższego kroku konsolidacji
@@ -485,7 +492,7 @@ namespace KC_OrderEngine.OrderEngineHelpers
             for (int i = 0; i < orderMvvm.CurrentOrder.OrderBasket.Count; i++)
             {
                 //Znajdź wszystkie elementy potomnych opcji i zaplanuj je do dalszego usunięcia
-                var savedItemsWithOptionsToEdit = orderMvvm.CurrentOrder.OrderBasket[i].RitemList.Where((x) => x.VM_AbsoluteParentId.Equals(orderMvvm.CurrentNavigationPath.Basket_CurrentSelectedItem)).ToList();
+                var savedItemsWithOptionsToEdit = (orderMvvm.CurrentOrder.OrderBasket[i].RitemList ?? new List<Order_RitemVm>()).Where((x) => x.VM_AbsoluteParentId.Equals(orderMvvm.CurrentNavigationPath.Basket_CurrentSelectedItem)).ToList();
 
                 if (savedItemsWithOptionsToEdit.Any())
                 {

@@ -81,6 +81,12 @@ namespace KC_OrderEngine.OrderEngineHelpers
         /// </summary>
         private static string getHashFromModifiers(decimal parentQuantity, List<Order_RitemModifierVm> modifierList)
         {
+            // A zero quantity is treated as one, so the division below cannot divide by zero.
+            if (parentQuantity == decimal.Zero)
+            {
+                parentQuantity = decimal.One;
+            }
+
             if (modifierList == null || !modifierList.Any())
             {
                 return "MODS_EMPTY";
@@ -120,8 +126,8 @@ namespace KC_OrderEngine.OrderEngineHelpers
 
         /// <summary>
         /// The step is Opt_StartTotalQuantity times incrementValue, or just incrementValue when it
-        /// is unset. Discounts and modifiers grow by the step divided by the old quantity. For
-        /// example, quantity 2 and step 1 give a rate of 0.5, so a discount of 4 becomes 6.
+        /// is unset. Discounts (when allowed) and modifiers grow by the step divided by the old
+        /// quantity. For example, quantity 2 and step 1 give a rate of 0.5, so a discount of 4 becomes 6.
         /// </summary>
         internal static void IncrementItemByValue(List<Order_RitemVm> orderBasketItems, List<Order_RitemVm> itemsToIncrement, decimal incrementValue, bool allowIncrementDiscountVALUES)
         {
@@ -143,8 +149,9 @@ namespace KC_OrderEngine.OrderEngineHelpers
                 if (itemToIncrement.VM_Opt_MaxQuantity.HasValue)
                 {
                     // The limit covers the sum over all basket lines with the same IdArticle, not
-                    // just this line.
-                    decimal alreadyIncrementedTotalPartialQuantity = orderBasketItems.Where(x => x.IdArticle == itemToIncrement.IdArticle).Sum(x => x.TotalQuantity);
+                    // just this line, after the other lines of that article in the group have grown.
+                    decimal alreadyIncrementedTotalPartialQuantity = orderBasketItems.Where(x => x.IdArticle == itemToIncrement.IdArticle).Sum(x => x.TotalQuantity)
+                        + itemsToIncrement.Where(x => x != itemToIncrement && x.IdArticle == itemToIncrement.IdArticle).Sum(x => (x.Opt_StartTotalQuantity ?? decimal.One) * incrementValue);
 
                     if ((alreadyIncrementedTotalPartialQuantity + valueToSubtractFromIncrementValue) > itemToIncrement.VM_Opt_MaxQuantity.Value)
                     {
@@ -176,7 +183,7 @@ namespace KC_OrderEngine.OrderEngineHelpers
                 // times OneMeasure.
                 itemToIncrement.TotalMeasure = itemToIncrement.TotalQuantity * itemToIncrement.OneMeasure;
 
-                if (itemToIncrement.DiscountList != null && itemToIncrement.DiscountList.Any())
+                if (allowIncrementDiscountVALUES && itemToIncrement.DiscountList != null && itemToIncrement.DiscountList.Any())
                 {
                     // Only positive discounts are scaled; zero and negative ones keep their value.
                     foreach (Order_RitemDiscountVm discount in itemToIncrement.DiscountList.Where(x => x.Value > decimal.Zero))

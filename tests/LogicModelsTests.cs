@@ -24,6 +24,8 @@ namespace Tests
 
             Assert.InRange(cosine, 395, 399);
             Assert.InRange(haversine, 395, 399);
+            // the same point, e.g. the user standing at the restaurant
+            Assert.Equal(0, DistanceBetweenPointsCalculator.DistanceBetweenTwoPoints(55.6048, 13.0038, 55.6048, 13.0038, 'K'));
         }
 
         [Fact]

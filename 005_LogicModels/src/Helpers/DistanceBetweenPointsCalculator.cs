@@ -16,8 +16,9 @@ namespace Logic.Models.Helpers
             // and the longitude difference.
             double theta = lon1 - lon2;
             double dist = Math.Sin(deg2rad(lat1)) * Math.Sin(deg2rad(lat2)) + Math.Cos(deg2rad(lat1)) * Math.Cos(deg2rad(lat2)) * Math.Cos(deg2rad(theta));
-            // Acos gives the central angle in radians, which is then converted to degrees.
-            dist = Math.Acos(dist);
+            // Acos gives the central angle in radians, which is then converted to degrees. Rounding
+            // can push the cosine just past 1 (e.g. for the same point), so it is held to [-1, 1].
+            dist = Math.Acos(Math.Clamp(dist, -1.0, 1.0));
             dist = rad2deg(dist);
             // One degree equals 60 nautical miles, and 1.1515 converts those to statute miles.
             dist = dist * 60 * 1.1515;

@@ -62,7 +62,7 @@ namespace Tests
             handler.ShowSingleProgressDialogWithRefresh();
 
             Assert.Equal(2, activity.Dialogs.Count);
-            Assert.False(activity.Dialogs[0].IsShowing);
+            Assert.True(activity.Dialogs[0].IsDismissed);
             Assert.True(activity.Dialogs[1].IsShowing);
         }
     }

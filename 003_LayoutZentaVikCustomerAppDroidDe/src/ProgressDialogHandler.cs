@@ -118,9 +118,9 @@ namespace Layout.ZentaVikCustomerApp.Droid.DependencyHandlers
 
         public void ShowSingleProgressDialogWithRefresh() 
         {
-            HideSingleProgressDialog();
+            DismissSingleProgressDialog();
             // Rebuilds against the current activity and main page size, replacing the cached
-            // dialog.
+            // dialog, which was dismissed above.
             prepareDialogSimple();
             _dialogSimple.Show(); 
         }        

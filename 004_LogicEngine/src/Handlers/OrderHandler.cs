@@ -428,8 +428,8 @@ namespace Logic.Engine.Handlers
         }
 
         /// <summary>
-        /// The code is inserted into the URL path without escaping, so characters such as '/' or
-        /// '?' change the requested route. A null or empty code gives a path that ends in a slash.
+        /// The code is escaped into the URL path, so characters such as '/' or '?' stay part of
+        /// the code. A null or empty code gives a path that ends in a slash.
         /// </summary>
         public async Task<ObjectOperationResult<bool>> CheckForCodeDiscount(string codeDiscount, string brandName, string storeName, string version, string accessToken, HttpClientHandler httpClientHandler)
         {
@@ -440,7 +440,7 @@ namespace Logic.Engine.Handlers
                 optionalHeaders.Add("StoreName", storeName);
                 optionalHeaders.Add("AppVersion", version);
 
-                var getServiceOperationResult = await requestHandler.GetServiceStructOperationResultWithHeaders<bool>(string.Format("order/checkuserforcodediscount/{0}", codeDiscount),
+                var getServiceOperationResult = await requestHandler.GetServiceStructOperationResultWithHeaders<bool>(string.Format("order/checkuserforcodediscount/{0}", Uri.EscapeDataString(codeDiscount ?? string.Empty)),
                                                                                                                       accessToken,
                                                                                                                       optionalHeaders,
                                                                                                                       httpClientHandler);
@@ -462,7 +462,7 @@ namespace Logic.Engine.Handlers
 
         /// <summary>
         /// This prices a discount code against the current basket. The basket payload matches
-        /// GetSpecialDiscount, and the code goes unescaped into the path, as in
+        /// GetSpecialDiscount, and the code goes escaped into the path, as in
         /// CheckForCodeDiscount.
         /// </summary>
         public async Task<ObjectOperationResult<CodeDiscountModel>> GetCodeDiscount(string codeDiscount, Order_Mvvm current_Order_Mvvm, string brandName, string storeName, string version, string accessToken, HttpClientHandler httpClientHandler)
@@ -484,7 +484,7 @@ namespace Logic.Engine.Handlers
 
                 var transportModelJson = JsonConvert.SerializeObject(transportModel);
 
-                var getServiceOperationResult = await requestHandler.PostServiceObjectOperationResultWithHeaders<CodeDiscountModel>(string.Format("order/getcodediscount/{0}", codeDiscount),
+                var getServiceOperationResult = await requestHandler.PostServiceObjectOperationResultWithHeaders<CodeDiscountModel>(string.Format("order/getcodediscount/{0}", Uri.EscapeDataString(codeDiscount ?? string.Empty)),
                                                                                                                                      accessToken,
                                                                                                                                      optionalHeaders,
                                                                                                                                      transportModelJson,

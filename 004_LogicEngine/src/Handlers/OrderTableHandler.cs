@@ -242,8 +242,8 @@ namespace Logic.Engine.Handlers
         }
 
         /// <summary>
-        /// The discount code goes into the URL path while the order id goes in the body, so a code
-        /// containing path characters changes the route.
+        /// The discount code goes escaped into the URL path while the order id goes in the body, so
+        /// path characters stay part of the code.
         /// </summary>
         public async Task<ObjectOperationResult<CodeDiscountModel>> GetCodeDiscount(string codeDiscount, string orderId, string brandName, string storeName, string version, string accessToken, System.Net.Http.HttpClientHandler httpClientHandler)
         {
@@ -256,7 +256,7 @@ namespace Logic.Engine.Handlers
                     {"AppVersion", version},
                 };
                 var orderString = JsonConvert.SerializeObject(orderId);
-                var service = await requestHandler.PostServiceObjectOperationResultWithHeaders<CodeDiscountModel>($"ordertable/getcodediscount/{codeDiscount}", accessToken, headers, orderString, httpClientHandler);
+                var service = await requestHandler.PostServiceObjectOperationResultWithHeaders<CodeDiscountModel>($"ordertable/getcodediscount/{Uri.EscapeDataString(codeDiscount ?? string.Empty)}", accessToken, headers, orderString, httpClientHandler);
 
 
                 if (service.IsSuccess && string.IsNullOrWhiteSpace(service.ErrorMessage))

@@ -80,14 +80,13 @@ namespace Logic.Engine.Handlers
             requestHeaderList.Add("AppVersion", version);
 
             var executionResult = await this.requestHandler.GetServiceObjectOperationResultWithHeaders<List<Services.Models.Models.RestaurantServiceModel>>("restaurant/list", accessToken, requestHeaderList, httpClientHandler);
-            // Only IsSuccess is checked; a successful call with a null list makes the foreach
-            // throw.
+            // Only IsSuccess is checked; a successful call with a null list yields an empty result.
             if (executionResult.IsSuccess)
             {
                 List<Restaurant> tempRestaurants = new List<Restaurant>();
                 // Each service model is translated one by one in server order; an empty list
                 // yields an empty result.
-                foreach (Services.Models.Models.RestaurantServiceModel restaurant in executionResult.CurrentObject)
+                foreach (Services.Models.Models.RestaurantServiceModel restaurant in executionResult.CurrentObject ?? new List<Services.Models.Models.RestaurantServiceModel>())
                 {
                     tempRestaurants.Add(RestaurantTranslator.TranslateToModel(restaurant));
                 }

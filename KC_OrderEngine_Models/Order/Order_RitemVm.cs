@@ -54,7 +54,7 @@ namespace KC_OrderEngine_Models.Order
         /// argument is not kept.
         /// </summary>
         public Order_RitemVm(Guid vmId, Guid absoluteParentId, Guid? parentId, GiftcardItemVm giftcardItem, decimal totalQuantity, bool isFromStandardMenu, long addedAt, int type, OrderMvvmMenuStateEnum calledFromState, int? sourceCategoryItemId)
-            : this(vmId, absoluteParentId, parentId, (ArticleVm)null, totalQuantity, isFromStandardMenu, addedAt, (RitemTypeEnum)type, calledFromState)
+            : this(vmId, absoluteParentId, parentId, null, totalQuantity, isFromStandardMenu, addedAt, (RitemTypeEnum)type, calledFromState)
         {
             Name = giftcardItem.Id;
             OneNetto = giftcardItem.LoadedMoney ?? 0M;

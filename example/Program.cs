@@ -45,8 +45,8 @@ namespace Example
                 var logic = new LogicCollection();
                 var http = new HttpClientHandler();
 
-                var v = Version.Parse(appVersion);
-                var version = Ok(await logic.AppVersionHandler.Version(brand, v.Major, v.Minor, v.Build, http), "Version check").CurrentObject;
+                var parsedAppVersion = Version.Parse(appVersion);
+                var version = Ok(await logic.AppVersionHandler.Version(brand, parsedAppVersion.Major, parsedAppVersion.Minor, parsedAppVersion.Build, http), "Version check").CurrentObject;
                 Console.WriteLine($"Version check: {appVersion} is {(version.IsCurrentVersionValid ? "current" : "outdated")} (the brand's valid version: {version.ValidMobileVersionForCurrentBrand})");
 
                 var email = $"user{Guid.NewGuid():N}@example.com";
@@ -68,15 +68,15 @@ namespace Example
                 var cola = category.ChildItemList.First(i => i.Article.Name == "Cola");
                 var burger = category.ChildItemList.First(i => i.Article.ComposedArticleList != null);
                 var productLevel = burger.Article.ComposedArticleList[0].LevelList.First(l => l.Type == LevelTypeEnum.Product);
-                var t = DateTime.Now;
+                var now = DateTime.Now;
                 var burgerRow = Guid.NewGuid();
-                var order = OrderEngineHelper.InitOrderVm(t, standard, promotion, giftcard);
-                order = OrderEngineHelper.ChooseStandardMenu(OrderEngineHelper.AddReceiptToInitializedOrder(order, t), t);
-                order = OrderEngineHelper.ChooseCategory(order, category.Id, t);
-                order = OrderEngineHelper.ChooseCategoryItem(order, burgerRow, category.Id, burger.Id, t);
-                order = OrderEngineHelper.SelectLevelItem(order, Guid.NewGuid(), burgerRow, burgerRow, productLevel.Id, productLevel.SelectableItemList[0].Id, t);
-                order = OrderEngineHelper.AcceptParentItemOptions(order, t);
-                order = OrderEngineHelper.ChooseCategoryItem(order, Guid.NewGuid(), category.Id, cola.Id, t);
+                var order = OrderEngineHelper.InitOrderVm(now, standard, promotion, giftcard);
+                order = OrderEngineHelper.ChooseStandardMenu(OrderEngineHelper.AddReceiptToInitializedOrder(order, now), now);
+                order = OrderEngineHelper.ChooseCategory(order, category.Id, now);
+                order = OrderEngineHelper.ChooseCategoryItem(order, burgerRow, category.Id, burger.Id, now);
+                order = OrderEngineHelper.SelectLevelItem(order, Guid.NewGuid(), burgerRow, burgerRow, productLevel.Id, productLevel.SelectableItemList[0].Id, now);
+                order = OrderEngineHelper.AcceptParentItemOptions(order, now);
+                order = OrderEngineHelper.ChooseCategoryItem(order, Guid.NewGuid(), category.Id, cola.Id, now);
                 foreach (var ritem in order.CurrentOrder.OrderBasket.SelectMany(r => r.RitemList))
                 {
                     Console.WriteLine($"Basket: {ritem.TotalQuantity:0.##} x {ritem.Name} {ritem.OneBrutto:0.00}");

@@ -56,11 +56,11 @@ namespace Logic.Engine.Translators
         }
 
         /// <summary>
-        /// Details are shown only for Delivered or PickedUp orders.
+        /// Details are shown only for orders accepted by the POS or finalized at the table.
         /// </summary>
         private static bool setVisibilityStatus(OrderStatusEnum status)
         {
-            if (status == OrderStatusEnum.Delivered || status == OrderStatusEnum.PickedUp)
+            if (status == OrderStatusEnum.ACCEPTED_POS || status == OrderStatusEnum.SAVED_AT_TABLE_FINALIZED)
             {
                 return true;
             }

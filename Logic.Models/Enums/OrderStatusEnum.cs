@@ -73,11 +73,5 @@ namespace Logic.Models.Enums
         POINTS_TOPUP_POS_SIDE_PENDING = 106,
         POINTS_TOPUP_POS_SIDE_SUCCESS = 107,
         POINTS_TOPUP_POS_SIDE_REVERT = 108,
-
-        /// <summary>
-        /// The completed states under the names order history uses.
-        /// </summary>
-        Delivered = ACCEPTED_POS,
-        PickedUp = SAVED_AT_TABLE_FINALIZED
     }
 }

@@ -43,19 +43,19 @@ namespace Logic.Engine.Handlers
             {
                 try
                 {
-                    // If the body deserializes to null, obj.access_token throws. The empty catch
+                    // If the body deserializes to null, tokenResponse.access_token throws. The empty catch
                     // then falls through to the error parse.
-                    var obj = JsonConvert.DeserializeObject<Services.Models.Models.LoginResponse>(serviceResponse.CurrentObject);
+                    var tokenResponse = JsonConvert.DeserializeObject<Services.Models.Models.LoginResponse>(serviceResponse.CurrentObject);
                     // Both tokens must be present. A body with only an access token is handled as
                     // an error response.
-                    if (!string.IsNullOrWhiteSpace(obj.access_token) && !string.IsNullOrWhiteSpace(obj.refresh_token))
+                    if (!string.IsNullOrWhiteSpace(tokenResponse.access_token) && !string.IsNullOrWhiteSpace(tokenResponse.refresh_token))
                     {
                         return new ObjectOperationResult<LoginResponse>(new LoginResponse
                         {
-                            AccessToken = obj.access_token,
-                            ExpiresIn = obj.expires_in,
-                            RefreshToken = obj.refresh_token,
-                            TokenType = obj.token_type
+                            AccessToken = tokenResponse.access_token,
+                            ExpiresIn = tokenResponse.expires_in,
+                            RefreshToken = tokenResponse.refresh_token,
+                            TokenType = tokenResponse.token_type
                         });
                     }
                 }
@@ -65,10 +65,10 @@ namespace Logic.Engine.Handlers
                 // reread as a LoginError.
                 try
                 {
-                    var obj = JsonConvert.DeserializeObject<LoginError>(serviceResponse.CurrentObject);
-                    if (!string.IsNullOrWhiteSpace(obj.ErrorMessage))
+                    var loginError = JsonConvert.DeserializeObject<LoginError>(serviceResponse.CurrentObject);
+                    if (!string.IsNullOrWhiteSpace(loginError.ErrorMessage))
                     {
-                        return new ObjectOperationResult<LoginResponse>(false, true, obj.ErrorMessage, serviceResponse.HttpStatusCode);
+                        return new ObjectOperationResult<LoginResponse>(false, true, loginError.ErrorMessage, serviceResponse.HttpStatusCode);
                     }
                     // The body parsed but carried no error text, so the localized generic failure
                     // message is used.
@@ -103,17 +103,17 @@ namespace Logic.Engine.Handlers
             {
                 try
                 {
-                    var obj = JsonConvert.DeserializeObject<Services.Models.Models.LoginResponse>(serviceResponse.CurrentObject);
+                    var tokenResponse = JsonConvert.DeserializeObject<Services.Models.Models.LoginResponse>(serviceResponse.CurrentObject);
                     // The explicit null check keeps an empty or "null" body from needing the
                     // exception path to reach the error parse.
-                    if (obj != null && !string.IsNullOrWhiteSpace(obj.access_token) && !string.IsNullOrWhiteSpace(obj.refresh_token))
+                    if (tokenResponse != null && !string.IsNullOrWhiteSpace(tokenResponse.access_token) && !string.IsNullOrWhiteSpace(tokenResponse.refresh_token))
                     {
                         return new ObjectOperationResult<LoginResponse>(new LoginResponse
                         {
-                            AccessToken = obj.access_token,
-                            ExpiresIn = obj.expires_in,
-                            RefreshToken = obj.refresh_token,
-                            TokenType = obj.token_type
+                            AccessToken = tokenResponse.access_token,
+                            ExpiresIn = tokenResponse.expires_in,
+                            RefreshToken = tokenResponse.refresh_token,
+                            TokenType = tokenResponse.token_type
                         });
                     }
                 }
@@ -121,10 +121,10 @@ namespace Logic.Engine.Handlers
 
                 try
                 {
-                    var obj = JsonConvert.DeserializeObject<LoginError>(serviceResponse.CurrentObject);
-                    if (!string.IsNullOrWhiteSpace(obj.ErrorMessage))
+                    var loginError = JsonConvert.DeserializeObject<LoginError>(serviceResponse.CurrentObject);
+                    if (!string.IsNullOrWhiteSpace(loginError.ErrorMessage))
                     {
-                        return new ObjectOperationResult<LoginResponse>(false, true, obj.ErrorMessage, serviceResponse.HttpStatusCode);
+                        return new ObjectOperationResult<LoginResponse>(false, true, loginError.ErrorMessage, serviceResponse.HttpStatusCode);
                     }
                     return new ObjectOperationResult<LoginResponse>(false, true, LanguageResources.ApplicationStrings.OperationFailed, serviceResponse.HttpStatusCode);
                 }

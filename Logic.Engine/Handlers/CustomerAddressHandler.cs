@@ -93,16 +93,16 @@ namespace Logic.Engine.Handlers
 
                 string postAddingCustomerAddressUrl = "customeraddress/addaddress";
 
-                var getCustomerAddressResult = await requestHandler
+                var addCustomerAddressResult = await requestHandler
                     .PostServiceObjectOperationResultWithHeaders<string>(postAddingCustomerAddressUrl,
                     accessToken, headers, jsonAddressToAdd, httpClientHandler);
 
-                if (getCustomerAddressResult.IsSuccess && string.IsNullOrWhiteSpace(getCustomerAddressResult.ErrorMessage))
+                if (addCustomerAddressResult.IsSuccess && string.IsNullOrWhiteSpace(addCustomerAddressResult.ErrorMessage))
                 {
-                    return new ObjectOperationResult<string>(getCustomerAddressResult.CurrentObject);
+                    return new ObjectOperationResult<string>(addCustomerAddressResult.CurrentObject);
                 }
 
-                return new ObjectOperationResult<string>(false, true, getCustomerAddressResult.ErrorMessage, getCustomerAddressResult.HttpStatusCode);
+                return new ObjectOperationResult<string>(false, true, addCustomerAddressResult.ErrorMessage, addCustomerAddressResult.HttpStatusCode);
             }
             catch (Exception ex)
             {
@@ -348,9 +348,9 @@ namespace Logic.Engine.Handlers
                 var headers = new Dictionary<string, string>();
                 headers.Add("BrandName", brandName);
                 headers.Add("AppVersion", version);
-                var jsonemail = JsonConvert.SerializeObject(firstName);
+                var jsonFirstName = JsonConvert.SerializeObject(firstName);
                 var response = await requestHandler.PostServerBasicOperationResultWithHeaders(
-                    "customeraddress/setfirstname", accessToken, headers, jsonemail, httpClientHandler);
+                    "customeraddress/setfirstname", accessToken, headers, jsonFirstName, httpClientHandler);
                 if (response.IsSuccess && string.IsNullOrWhiteSpace(response.ErrorMessage))
                 {
                     return new BaseOperationResult(true, false, string.Empty);
@@ -373,9 +373,9 @@ namespace Logic.Engine.Handlers
                 var headers = new Dictionary<string, string>();
                 headers.Add("BrandName", brandName);
                 headers.Add("AppVersion", version);
-                var jsonemail = JsonConvert.SerializeObject(lastName);
+                var jsonLastName = JsonConvert.SerializeObject(lastName);
                 var response = await requestHandler.PostServerBasicOperationResultWithHeaders(
-                    "customeraddress/setlastname", accessToken, headers, jsonemail, httpClientHandler);
+                    "customeraddress/setlastname", accessToken, headers, jsonLastName, httpClientHandler);
                 if (response.IsSuccess && string.IsNullOrWhiteSpace(response.ErrorMessage))
                 {
                     return new BaseOperationResult(true, false, string.Empty);
@@ -399,9 +399,9 @@ namespace Logic.Engine.Handlers
                 var headers = new Dictionary<string, string>();
                 headers.Add("BrandName", brandName);
                 headers.Add("AppVersion", version);
-                var jsonemail = JsonConvert.SerializeObject(phoneNumber);
+                var jsonPhoneNumber = JsonConvert.SerializeObject(phoneNumber);
                 var response = await requestHandler.PostServerBasicOperationResultWithHeaders(
-                    "customeraddress/setcontactnumber", accessToken, headers, jsonemail, httpClientHandler);
+                    "customeraddress/setcontactnumber", accessToken, headers, jsonPhoneNumber, httpClientHandler);
                 if (response.IsSuccess && string.IsNullOrWhiteSpace(response.ErrorMessage))
                 {
                     return new BaseOperationResult(true, false, string.Empty);

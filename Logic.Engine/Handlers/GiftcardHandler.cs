@@ -40,18 +40,18 @@ namespace Logic.Engine.Handlers
 
             string getCustomerGiftcardsUrl = "customergiftcard/gitcardlist";
 
-            var getCustomerAddressResult = await requestHandler
+            var getCustomerGiftcardsResult = await requestHandler
                 .GetServiceObjectOperationResultWithHeaders<List<GiftCardSalesWithSpendPossibilityInfoVm>>(getCustomerGiftcardsUrl,
                 accessToken, headers, httpClientHandler);
 
             // Only IsSuccess is checked here. A successful response that carries an error message
             // is still returned as success.
-            if (getCustomerAddressResult.IsSuccess)
+            if (getCustomerGiftcardsResult.IsSuccess)
             {
-                return new ObjectOperationResult<List<GiftCardSalesWithSpendPossibilityInfoVm>>(getCustomerAddressResult.CurrentObject);
+                return new ObjectOperationResult<List<GiftCardSalesWithSpendPossibilityInfoVm>>(getCustomerGiftcardsResult.CurrentObject);
             }
 
-            return new ObjectOperationResult<List<GiftCardSalesWithSpendPossibilityInfoVm>>(false, true, getCustomerAddressResult.ErrorMessage, getCustomerAddressResult.HttpStatusCode);
+            return new ObjectOperationResult<List<GiftCardSalesWithSpendPossibilityInfoVm>>(false, true, getCustomerGiftcardsResult.ErrorMessage, getCustomerGiftcardsResult.HttpStatusCode);
         }
 
         /// <summary>
@@ -206,18 +206,18 @@ namespace Logic.Engine.Handlers
 
             var jsonStringPostBodty = JsonConvert.SerializeObject(giftcardTransferAction);
 
-            var giftcardIssueResult = await requestHandler
+            var giftcardTransferResult = await requestHandler
                 .PostServerBasicOperationResultWithHeaders(urlpath,
                 accessToken, headers, jsonStringPostBodty, httpClientHandler);
 
-            if (giftcardIssueResult.IsSuccess)
+            if (giftcardTransferResult.IsSuccess)
             {
                 // Passing IsSuccess here is always true, because it sits inside the success
                 // branch.
-                return new BaseOperationResult(giftcardIssueResult.IsSuccess, false, string.Empty);
+                return new BaseOperationResult(giftcardTransferResult.IsSuccess, false, string.Empty);
             }
 
-            return new BaseOperationResult(false, true, giftcardIssueResult.ErrorMessage, giftcardIssueResult.HttpStatusCode);
+            return new BaseOperationResult(false, true, giftcardTransferResult.ErrorMessage, giftcardTransferResult.HttpStatusCode);
         }
     }
 }

@@ -409,9 +409,9 @@ namespace Logic.Engine.Handlers
                     OrderId = orderId,
                 };
 
-                var transportModelJson = JsonConvert.SerializeObject(cancelOrderModel);
+                var cancelOrderModelJson = JsonConvert.SerializeObject(cancelOrderModel);
 
-                var getServiceOperationResults = await requestHandler.PostServerBasicOperationResultWithHeaders("order/cancelorder", accessToken, optionalHeaders, transportModelJson, httpClientHandler);
+                var getServiceOperationResults = await requestHandler.PostServerBasicOperationResultWithHeaders("order/cancelorder", accessToken, optionalHeaders, cancelOrderModelJson, httpClientHandler);
                 if (getServiceOperationResults.IsSuccess && string.IsNullOrWhiteSpace(getServiceOperationResults.ErrorMessage))
                 {
                     return new BaseOperationResult(getServiceOperationResults.IsSuccess, false, string.Empty);

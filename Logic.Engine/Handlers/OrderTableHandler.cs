@@ -256,16 +256,16 @@ namespace Logic.Engine.Handlers
                     {"AppVersion", version},
                 };
                 var orderString = JsonConvert.SerializeObject(orderId);
-                var service = await requestHandler.PostServiceObjectOperationResultWithHeaders<CodeDiscountModel>($"ordertable/getcodediscount/{Uri.EscapeDataString(codeDiscount ?? string.Empty)}", accessToken, headers, orderString, httpClientHandler);
+                var serviceResult = await requestHandler.PostServiceObjectOperationResultWithHeaders<CodeDiscountModel>($"ordertable/getcodediscount/{Uri.EscapeDataString(codeDiscount ?? string.Empty)}", accessToken, headers, orderString, httpClientHandler);
 
 
-                if (service.IsSuccess && string.IsNullOrWhiteSpace(service.ErrorMessage))
+                if (serviceResult.IsSuccess && string.IsNullOrWhiteSpace(serviceResult.ErrorMessage))
                 {
-                    return new ObjectOperationResult<CodeDiscountModel>(service.CurrentObject);
+                    return new ObjectOperationResult<CodeDiscountModel>(serviceResult.CurrentObject);
                 }
                 else
                 {
-                    return new ObjectOperationResult<CodeDiscountModel>(false, true, service.ErrorMessage, service.HttpStatusCode);
+                    return new ObjectOperationResult<CodeDiscountModel>(false, true, serviceResult.ErrorMessage, serviceResult.HttpStatusCode);
                 }
             }
             catch (Exception ex)

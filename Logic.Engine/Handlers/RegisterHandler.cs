@@ -26,7 +26,7 @@ namespace Logic.Engine.Handlers
         /// </summary>
         public async Task<BaseOperationResult> Register(string firstName, string lastName, string email, string password, string version, System.Net.Http.HttpClientHandler httpClientHandler)
         {
-            var login = new
+            var registration = new
             {
                 FirstName = firstName,
                 LastName = lastName,
@@ -38,7 +38,7 @@ namespace Logic.Engine.Handlers
             {
                 {"AppVersion", version}
             };
-            var serviceResult = await requestHandler.PostServerBasicOperationResultWithHeaders("register", string.Empty, headers, JsonConvert.SerializeObject(login), httpClientHandler);
+            var serviceResult = await requestHandler.PostServerBasicOperationResultWithHeaders("register", string.Empty, headers, JsonConvert.SerializeObject(registration), httpClientHandler);
             if (serviceResult.IsSuccess)
             {
                 // An object result is returned as the base result type; it carries no object, only

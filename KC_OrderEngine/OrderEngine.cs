@@ -93,31 +93,31 @@ namespace KC_OrderEngine
                     var orderEngineReceipt = new OrderEngine_NewReceipt();
                     orderMvvm = orderEngineReceipt.CreateNewReceiptForOrder(orderMvvm, orderRequest);
                     break;
-                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.NavigateToChosenMenuType:
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.ChooseMenuType:
                     var orderEngineNavigation = new OrderEngine_Navigation();
                     orderMvvm = orderEngineNavigation.NavigateToProperMenuType(orderMvvm, orderRequest);
                     break;
-                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.ChooseCategoryFromParentCategory:
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.ChooseCategory:
                     var orderEngineParentCategory1 = new OrderEngine_Navigation();
                     orderMvvm = orderEngineParentCategory1.ChangeCurrentMenuCategory(orderMvvm, orderRequest);
                     break;
-                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.ChooseItemFromCategory:
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.ChooseCategoryItem:
                     var orderEngineItem = new OrderEngine_OrderItem();
                     orderMvvm = orderEngineItem.OrderItemFromCategory(orderMvvm, orderRequest);
                     break;
-                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.ChooseItemFromPromotion:
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.ChoosePromotionItem:
                     var orderEnginePromotionItem = new OrderEngine_OrderItem();
                     orderMvvm =  orderEnginePromotionItem.OrderItemFromPromotion(orderMvvm, orderRequest);
                     break;
-                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.ChooseItemFromGiftcard:
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.ChooseGiftcardItem:
                     var orderEngineGiftCardItem = new OrderEngine_OrderItem();
                     orderMvvm =  orderEngineGiftCardItem.OrderItemFromGiftcardMenu(orderMvvm, orderRequest);
                     break;
-                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.SelectItemFromLevel:
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.SelectLevelItem:
                     var orderEngineSelectItem = new OrderEngine_OrderItem();
                     orderMvvm = orderEngineSelectItem.SelectCurrentLevelItem(orderMvvm, orderRequest);
                     break;
-                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.DeselectItemFromLevel:
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.DeselectLevelItem:
                     var orderEngineDeselectItem = new OrderEngine_OrderItem();
                     orderMvvm = orderEngineDeselectItem.DeselectCurrentLevelItem(orderMvvm, orderRequest);
                     break;
@@ -129,45 +129,43 @@ namespace KC_OrderEngine
                     var orderEnginePreviousLevel = new OrderEngine_Navigation();
                     orderMvvm = orderEnginePreviousLevel.ChoosePreviousLevel(orderMvvm, orderRequest);
                     break;
-                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.FinishCustomizationInLevel:
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.AcceptParentItemOptions:
                     var orderEngineCustomizationfinish = new OrderEngine_OrderItem();
                     orderMvvm = orderEngineCustomizationfinish.VerifyAndAcceptCurrentParentItemOptions(orderMvvm, orderRequest);
                     break;
-                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.CancelCustomizationInLevel:
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.CancelParentItemOptions:
                     var orderEngineCustomizationCancel = new OrderEngine_OrderItem();
                     orderMvvm = orderEngineCustomizationCancel.CancelCurrentParentItemOptions(orderMvvm, orderRequest);
                     break;
-                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.EditCustomizationInLevel:
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.EditParentItem:
                     var orderEngineEditCustomization = new OrderEngine_OrderItem();
                     orderMvvm = orderEngineEditCustomization.EditCurrentParentItemOptions(orderMvvm, orderRequest);
                     break;
-                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.SelectItemFromBasket:
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.SelectCurrentBasketItem:
                     var orderEngineSelectItemFromBasket = new OrderEngine_Basket();
                     orderMvvm = orderEngineSelectItemFromBasket.SelectCurrentBasketItem(orderMvvm, orderRequest);
                     break;
-                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.RemoveItemFromBasket:
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.RemoveCurrentBasketItem:
                     var orderEngineRemoveItemFromBasket = new OrderEngine_Basket();
                     orderMvvm = orderEngineRemoveItemFromBasket.RemoveCurrentBasketItem(orderMvvm, orderRequest);
                     break;
-                // Despite its name, ChangeQuantityItemFromBasket increments the quantity, and the
-                // Reverse variant below decrements it.
-                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.ChangeQuantityItemFromBasket:
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.IncrementBasketItem:
                     var orderEngineChangeQuantity = new OrderEngine_Basket();
                     orderMvvm = orderEngineChangeQuantity.IncrementCurrentBasketItem(orderMvvm, orderRequest);
                     break;
-                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.ChangeQuantityItemFromBasketReverse:
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.DecrementBasketItem:
                     var orderEnginechangeQuantityReverse = new OrderEngine_Basket();
                     orderMvvm = orderEnginechangeQuantityReverse.DecrementCurrentBasketItem(orderMvvm, orderRequest);
                     break;
-                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.AddMessageModifierFromBasket:
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.AddKitchenMessage:
                     var orderEngineMessageModifier = new OrderEngine_Basket();
                     orderMvvm = orderEngineMessageModifier.AddMessageModifier(orderMvvm, orderRequest);
                     break;
-                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.RemoveMessageModifierFromBasket:
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.RemoveKitchenMessage:
                     var orderEngineRemoveMessageModifier = new OrderEngine_Basket();
                     orderMvvm = orderEngineRemoveMessageModifier.RemoveMessageModifier(orderMvvm, orderRequest);
                     break;
-                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.CustomNavigationAction:
+                case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.ChooseCustomLevel:
                     var orderEngine_ChooseCustomLevel = new OrderEngine_Navigation();
                     orderMvvm = orderEngine_ChooseCustomLevel.ChooseCustomLevel(orderMvvm, orderRequest);
                     break;

@@ -15,7 +15,7 @@ namespace Logic.OrderEngine
     public class OrderEngineHelper
     {
         /// <summary>
-        /// Creates a fresh order view model bound to the three menus and runs the InitOrderVm
+        /// Creates a fresh order view model bound to the three menus and runs the InitializeOrder
         /// request on it. The menus must be supplied here, because later requests read them from
         /// the view model.
         /// </summary>
@@ -30,7 +30,7 @@ namespace Logic.OrderEngine
             var singleRequest = new SingleRequest()
             {
                 RequestTime = requestTime.Ticks,
-                Type = RequestTypeEnum.InitOrderVm,
+                Type = RequestTypeEnum.InitializeOrder,
                 RequestBody = JsonConvert.SerializeObject(new Action_InitOrderVm())
             };
 
@@ -55,7 +55,7 @@ namespace Logic.OrderEngine
             var singleRequest = new SingleRequest()
             {
                 RequestTime = requestTime.Ticks,
-                Type = RequestTypeEnum.InitializeOrderAdditonalVm,
+                Type = RequestTypeEnum.InitializeOrderAdditional,
                 RequestBody = JsonConvert.SerializeObject(new Action_InitOrderAdditionalVm() {OrderId = orderId })
             };
 
@@ -75,7 +75,7 @@ namespace Logic.OrderEngine
             var singleRequest = new SingleRequest()
             {
                 RequestTime = requestTime.Ticks,
-                Type = RequestTypeEnum.NewReceipt,
+                Type = RequestTypeEnum.CreateNewReceipt,
                 RequestBody = JsonConvert.SerializeObject(new Action_NewReceipt()
                 {
                     UniqueId = Guid.Empty,
@@ -109,7 +109,7 @@ namespace Logic.OrderEngine
             var singleRequest = new SingleRequest()
             {
                 RequestTime = requestTime.Ticks,
-                Type = RequestTypeEnum.ChooseMenu,
+                Type = RequestTypeEnum.ChooseMenuType,
                 RequestBody = JsonConvert.SerializeObject(new Action_ChooseMenuType()
                 {
                     MenuType = OrderMvvmMenuTypeStateEnum.StandardMenu,
@@ -128,7 +128,7 @@ namespace Logic.OrderEngine
             var singleRequest = new SingleRequest()
             {
                 RequestTime = requestTime.Ticks,
-                Type = RequestTypeEnum.ChooseMenu,
+                Type = RequestTypeEnum.ChooseMenuType,
                 RequestBody = JsonConvert.SerializeObject(new Action_ChooseMenuType()
                 {
                     MenuType = OrderMvvmMenuTypeStateEnum.PromotionMenu,
@@ -147,7 +147,7 @@ namespace Logic.OrderEngine
             var singleRequest = new SingleRequest()
             {
                 RequestTime = requestTime.Ticks,
-                Type = RequestTypeEnum.ChooseMenu,
+                Type = RequestTypeEnum.ChooseMenuType,
                 RequestBody = JsonConvert.SerializeObject(new Action_ChooseMenuType()
                 {
                     MenuType = OrderMvvmMenuTypeStateEnum.GiftcardMenu,
@@ -386,10 +386,6 @@ namespace Logic.OrderEngine
             return order_Mvvm;
         }
 
-        /// <summary>
-        /// This is sent as AcceptLevelItemOptions even though the method is named for parent item
-        /// options.
-        /// </summary>
         public static Order_Mvvm AcceptParentItemOptions(Order_Mvvm order_Mvvm, DateTime requestTime)
         {
             var repo = new global::KC_OrderEngine.OrderEngine();
@@ -397,7 +393,7 @@ namespace Logic.OrderEngine
             var singleRequest = new SingleRequest()
             {
                 RequestTime = requestTime.Ticks,
-                Type = RequestTypeEnum.AcceptLevelItemOptions,
+                Type = RequestTypeEnum.AcceptParentItemOptions,
                 RequestBody = ""
             };
 

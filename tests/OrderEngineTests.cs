@@ -168,7 +168,7 @@ namespace Tests
             // two more chairs' receipts; the Fries row of the burger is held by the last one
             foreach (var chair in new[] { 2, 3 })
             {
-                order = new KC_OrderEngine.OrderEngine().MakeSingleRequest(order, new SingleRequest { RequestTime = T.Ticks, Type = RequestTypeEnum.AddNewReceipt, RequestBody = JsonConvert.SerializeObject(new Action_NewReceipt { UniqueId = Guid.NewGuid(), TableNr = 1, ChairNr = chair }) });
+                order = new KC_OrderEngine.OrderEngine().MakeSingleRequest(order, new SingleRequest { RequestTime = T.Ticks, Type = RequestTypeEnum.CreateNewReceipt, RequestBody = JsonConvert.SerializeObject(new Action_NewReceipt { UniqueId = Guid.NewGuid(), TableNr = 1, ChairNr = chair }) });
             }
             var fries = Rows(order).Single(x => x.Name == "Fries");
             Rows(order).Remove(fries);

@@ -15,24 +15,24 @@ namespace KC_OrderEngine.OrderEngineHelpers
         /// <summary>
         /// The checks run in order: nulls first, then initialisation, then basket contents, then
         /// the state table. A CreatedAt of DateTime.MinValue.Ticks marks an order that has not been
-        /// initialised. Only the two initialise requests are accepted before that. AddNewReceipt is
-        /// also allowed on an empty basket.
+        /// initialised. Only the two initialise requests are accepted before that. CreateNewReceipt
+        /// is also allowed on an empty basket.
         /// </summary>
         internal BasicOperationResultVm HandleNullableObjectVeryfication(Order_Mvvm orderMvvm, SingleRequest orderRequest)
         {
             if (orderMvvm == null)
                 return new BasicOperationResultVm(false, "Given order is null!");
-            else if (orderMvvm.CurrentOrder == null && orderRequest.Type  != RequestTypeEnum.Initialise)
+            else if (orderMvvm.CurrentOrder == null && orderRequest.Type  != RequestTypeEnum.InitializeOrder)
                 return new BasicOperationResultVm(false, "Given order is null!");
             else if (orderMvvm.StandardMenuVm == null)
                 return new BasicOperationResultVm(false, "Standard Menu is null!");
             else if (orderMvvm.PromotionMenuVm == null)
                 return new BasicOperationResultVm(false, "Promotion Menu is null!");
-            else if (orderRequest.Type != RequestTypeEnum.Initialise && orderRequest.Type != RequestTypeEnum.InitialiseForExistingOrder && orderMvvm.CurrentOrder.CreatedAt  == DateTime.MinValue.Ticks)
+            else if (orderRequest.Type != RequestTypeEnum.InitializeOrder && orderRequest.Type != RequestTypeEnum.InitializeOrderAdditional && orderMvvm.CurrentOrder.CreatedAt  == DateTime.MinValue.Ticks)
                 return new BasicOperationResultVm(false, "Order has not been initialized yet! Use INIT orderRequest");
-            else if (orderRequest.Type != RequestTypeEnum.Initialise && orderRequest.Type != RequestTypeEnum.InitialiseForExistingOrder && orderRequest.Type != RequestTypeEnum.AddNewReceipt && (orderMvvm.CurrentOrder.OrderBasket == null || orderMvvm.CurrentOrder.OrderBasket.Count == 0))
+            else if (orderRequest.Type != RequestTypeEnum.InitializeOrder && orderRequest.Type != RequestTypeEnum.InitializeOrderAdditional && orderRequest.Type != RequestTypeEnum.CreateNewReceipt && (orderMvvm.CurrentOrder.OrderBasket == null || orderMvvm.CurrentOrder.OrderBasket.Count == 0))
                 return new BasicOperationResultVm(false, "Order doesn't have any receipt!");
-            else if ((orderRequest.Type == RequestTypeEnum.Initialise || orderRequest.Type == RequestTypeEnum.InitialiseForExistingOrder) && orderMvvm.CurrentNavigationPath == null)
+            else if ((orderRequest.Type == RequestTypeEnum.InitializeOrder || orderRequest.Type == RequestTypeEnum.InitializeOrderAdditional) && orderMvvm.CurrentNavigationPath == null)
                 return new BasicOperationResultVm(true, "");
 
             // All other requests read both states from the current navigation path.
@@ -57,19 +57,19 @@ namespace KC_OrderEngine.OrderEngineHelpers
             {
                 // Both initialise variants need both states to still be Initialise, so a second
                 // initialisation is refused.
-                case RequestTypeEnum.Initialise:
+                case RequestTypeEnum.InitializeOrder:
                     if (currentBrowsingState != OrderMvvmMenuStateEnum.Initialise || currentMenuTypeState != OrderMvvmMenuTypeStateEnum.Initialise)
                         return new BasicOperationResultVm(false, "Order VM is already initialized!");
                     else
                         return new BasicOperationResultVm(true, "");
-                case RequestTypeEnum.InitialiseForExistingOrder:
+                case RequestTypeEnum.InitializeOrderAdditional:
                     if (currentBrowsingState != OrderMvvmMenuStateEnum.Initialise || currentMenuTypeState != OrderMvvmMenuTypeStateEnum.Initialise)
                         return new BasicOperationResultVm(false, "Order VM is already initialized!");
                     else
                         return new BasicOperationResultVm(true, "");
 
                 // New receipts and menu-type changes need the Browse state, under any menu type.
-                case RequestTypeEnum.AddNewReceipt:
+                case RequestTypeEnum.CreateNewReceipt:
                     if (currentBrowsingState != OrderMvvmMenuStateEnum.Browse)
                         return new BasicOperationResultVm(false, "New receipt Creating is allowed only in Browse State!");
                     else
@@ -98,7 +98,7 @@ namespace KC_OrderEngine.OrderEngineHelpers
                     else
                         return new BasicOperationResultVm(false, "Choosing promotion item is allowed only in Browse State from Menu Promotion!");
                 // Gift cards need Browse together with the FoodGiftcard menu type.
-                case RequestTypeEnum.ChooseGiftCard:
+                case RequestTypeEnum.ChooseGiftcardItem:
                     if (currentBrowsingState == OrderMvvmMenuStateEnum.Browse && currentMenuTypeState == OrderMvvmMenuTypeStateEnum.FoodGiftcard)
                         return new BasicOperationResultVm(true, "");
                     else
@@ -106,7 +106,7 @@ namespace KC_OrderEngine.OrderEngineHelpers
 
                 // Unlike the other level actions, choosing the current item leaves out
                 // LevelChoosing_Promotion.
-                case RequestTypeEnum.LevelChoosing_ChooseCurrent:
+                case RequestTypeEnum.SelectLevelItem:
                     if (currentBrowsingState == OrderMvvmMenuStateEnum.LevelChoosing_StandardArticle || currentBrowsingState == OrderMvvmMenuStateEnum.LevelChoosing)
                         return new BasicOperationResultVm(true, "");
                     else
@@ -114,40 +114,40 @@ namespace KC_OrderEngine.OrderEngineHelpers
 
                 // Every action from here to the reset accepts any of the three level-choosing
                 // states.
-                case RequestTypeEnum.LevelChoosing_DeselectCurrent:
+                case RequestTypeEnum.DeselectLevelItem:
                     if (levelMenuGroup.Contains(currentBrowsingState))
                         return new BasicOperationResultVm(true, "");
                     else
                         return new BasicOperationResultVm(false, "Deselecting current level item is allowed only in Level choosing state!!");
 
-                case RequestTypeEnum.LevelChoosing_ChooseNextLevel:
+                case RequestTypeEnum.ChooseNextLevel:
                     if (levelMenuGroup.Contains(currentBrowsingState))
                         return new BasicOperationResultVm(true, "");
                     else
                         return new BasicOperationResultVm(false, "Changing to next level is allowed only in Level choosing state!");
-                case RequestTypeEnum.LevelChoosing_ChoosePreviousLevel:
+                case RequestTypeEnum.ChoosePreviousLevel:
                     if (levelMenuGroup.Contains(currentBrowsingState))
                         return new BasicOperationResultVm(true, "");
                     else
                         return new BasicOperationResultVm(false, "Changing to previous level is allowed only in Level choosing state!");
-                case RequestTypeEnum.LevelChoosing_ChoosePathLevel:
+                case RequestTypeEnum.ChooseCustomLevel:
                     if (levelMenuGroup.Contains(currentBrowsingState))
                         return new BasicOperationResultVm(true, "");
                     else
                         return new BasicOperationResultVm(false, "Changing to custom level is allowed only in Level choosing state!");
-                case RequestTypeEnum.LevelChoosing_AcceptArticleLvl:
+                case RequestTypeEnum.AcceptParentItemOptions:
                     if (levelMenuGroup.Contains(currentBrowsingState))
                         return new BasicOperationResultVm(true, "");
                     else
                         return new BasicOperationResultVm(false, "accepting article level items is allowed only in Level choosing state!");
-                case RequestTypeEnum.LevelChoosing_ResetLevelItemWithParent:
+                case RequestTypeEnum.CancelParentItemOptions:
                     if (levelMenuGroup.Contains(currentBrowsingState))
                         return new BasicOperationResultVm(true, "");
                     else
                         return new BasicOperationResultVm(false, "canceling article level items with parent is allowed only in Level choosing state!");
 
                 // Editing a basket item needs Browse, under any menu type.
-                case RequestTypeEnum.EditBasketItem:
+                case RequestTypeEnum.EditParentItem:
                     if (currentBrowsingState == OrderMvvmMenuStateEnum.Browse)
                         return new BasicOperationResultVm(true, "");
                     else
@@ -155,33 +155,33 @@ namespace KC_OrderEngine.OrderEngineHelpers
 
                 // Every basket item action below, including modifiers, needs the Browse state
                 // only.
-                case RequestTypeEnum.Ritem_SelectCurrent:
+                case RequestTypeEnum.SelectCurrentBasketItem:
                     if (currentBrowsingState != OrderMvvmMenuStateEnum.Browse)
                         return new BasicOperationResultVm(false, "Selecting current basket item is allowed only in Browse State!");
                     else
                         return new BasicOperationResultVm(true, "");
-                case RequestTypeEnum.Ritem_Remove:
+                case RequestTypeEnum.RemoveCurrentBasketItem:
                     if (currentBrowsingState != OrderMvvmMenuStateEnum.Browse)
                         return new BasicOperationResultVm(false, "Removing current basket item is allowed only in Browse State!");
                     else
                         return new BasicOperationResultVm(true, "");
-                case RequestTypeEnum.Ritem_Increment:
+                case RequestTypeEnum.IncrementBasketItem:
                     if (currentBrowsingState != OrderMvvmMenuStateEnum.Browse)
                         return new BasicOperationResultVm(false, "Incrementing current basket item is allowed only in Browse State!");
                     else
                         return new BasicOperationResultVm(true, "");
-                case RequestTypeEnum.Ritem_Decrement:
+                case RequestTypeEnum.DecrementBasketItem:
                     if (currentBrowsingState != OrderMvvmMenuStateEnum.Browse)
                         return new BasicOperationResultVm(false, "Decrementing current basket item is allowed only in Browse State!");
                     else
                         return new BasicOperationResultVm(true, "");
 
-                case RequestTypeEnum.Ritem_Modifier_AddItem:
+                case RequestTypeEnum.AddKitchenMessage:
                     if (currentBrowsingState != OrderMvvmMenuStateEnum.Browse)
                         return new BasicOperationResultVm(false, "Adding modifier item is allowed only in Browse State!");
                     else
                         return new BasicOperationResultVm(true, "");
-                case RequestTypeEnum.Ritem_Modifier_RemoveItem:
+                case RequestTypeEnum.RemoveKitchenMessage:
                     if (currentBrowsingState != OrderMvvmMenuStateEnum.Browse)
                         return new BasicOperationResultVm(false, "Removing modifier item is allowed only in Browse State!");
                     else

@@ -438,8 +438,9 @@ namespace Logic.OrderEngine
         }
 
         /// <summary>
-        /// This returns true only for the GiftCards, Promotions and Standard menu states. Any other
-        /// state, including one added to the enum later, returns false until it is listed here.
+        /// True in the three level states (ComponentChoice, ExtraComponentChoice,
+        /// RemoveExtraIngredientComponent), in which an item is being composed. Any other state,
+        /// including one added to the enum later, returns false until it is listed here.
         /// </summary>
         public static bool IsInLevelChoosingGroup(OrderMvvmMenuStateEnum menuNav_MenuState)
         {
@@ -447,9 +448,9 @@ namespace Logic.OrderEngine
             // scan.
             var isInLevelChoosingSection = new List<OrderMvvmMenuStateEnum>
             {
-                OrderMvvmMenuStateEnum.GiftCards,
-                OrderMvvmMenuStateEnum.Promotions,
-                OrderMvvmMenuStateEnum.Standard
+                OrderMvvmMenuStateEnum.ExtraComponentChoice,
+                OrderMvvmMenuStateEnum.RemoveExtraIngredientComponent,
+                OrderMvvmMenuStateEnum.ComponentChoice
             };
 
             return isInLevelChoosingSection.Contains(menuNav_MenuState);

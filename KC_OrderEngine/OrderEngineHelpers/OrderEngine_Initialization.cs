@@ -35,8 +35,8 @@ namespace KC_OrderEngine.OrderEngineHelpers
 
             existingOrderMvvm.CurrentOrder.OrderBasket = new List<Order_ReceiptVm>();
             existingOrderMvvm.CurrentNavigationPath = new Order_MvvmNavigationModel();
-            // Navigation starts on the default menu so the server state matches a fresh client.
-            existingOrderMvvm.CurrentNavigationPath.MenuNav_MenuState = OrderMvvmMenuStateEnum.DefaultMenu;
+            // Navigation starts in Browse so the server state matches a fresh client.
+            existingOrderMvvm.CurrentNavigationPath.MenuNav_MenuState = OrderMvvmMenuStateEnum.Browse;
             existingOrderMvvm.CurrentOrder.RequestHistory = new List<SingleRequest>();
 
             return existingOrderMvvm;
@@ -71,7 +71,7 @@ namespace KC_OrderEngine.OrderEngineHelpers
 
             existingOrderMvvm.CurrentOrder.OrderBasket = new List<Order_ReceiptVm>();
             existingOrderMvvm.CurrentNavigationPath = new Order_MvvmNavigationModel();
-            existingOrderMvvm.CurrentNavigationPath.MenuNav_MenuState = OrderMvvmMenuStateEnum.DefaultMenu;
+            existingOrderMvvm.CurrentNavigationPath.MenuNav_MenuState = OrderMvvmMenuStateEnum.Browse;
             existingOrderMvvm.CurrentOrder.RequestHistory = new List<SingleRequest>();
 
             return existingOrderMvvm;

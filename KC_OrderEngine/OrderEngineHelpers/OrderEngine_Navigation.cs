@@ -36,7 +36,7 @@ namespace KC_OrderEngine.OrderEngineHelpers
         {
             orderMvvm.CurrentNavigationPath = new Order_MvvmNavigationModel();
 
-            orderMvvm.CurrentNavigationPath.MenuNav_MenuState = OrderMvvmMenuStateEnum.NoArticleMenuPath;
+            orderMvvm.CurrentNavigationPath.MenuNav_MenuState = OrderMvvmMenuStateEnum.Browse;
             orderMvvm.CurrentNavigationPath.MenuNav_MenuTypeState = menuType;
 
             return orderMvvm;

@@ -414,7 +414,7 @@ namespace KC_OrderEngine.OrderEngineHelpers
             //
             orderMvvm.CurrentNavigationPath.Temp_PrimaryParentQuantityAtLevelEdit = null;
             orderMvvm.TemporaryChosenItems = new List<Order_ItemSelectedVm>();
-            orderMvvm.CurrentNavigationPath.MenuNav_MenuState = OrderMvvmMenuStateEnum.ItemChoose;
+            orderMvvm.CurrentNavigationPath.MenuNav_MenuState = OrderMvvmMenuStateEnum.Browse;
             orderMvvm.CurrentNavigationPath.MenuNav_CurrentTemporaryChosenParentItemUniqueId = null;
             orderMvvm.CurrentNavigationPath.MenuNav_CurrentSelectedCategoryItem = null;
             orderMvvm.CurrentNavigationPath.MenuNav_CurrentSelectedLevel = null;
@@ -449,7 +449,7 @@ namespace KC_OrderEngine.OrderEngineHelpers
         {
             //Akcja typu cancel, czyli podobnie jak po dodaniu - wyzeruj tymczasowy stan navigation i wyczyść listę tymczasową
             orderMvvm.TemporaryChosenItems = new List<Order_ItemSelectedVm>();
-            orderMvvm.CurrentNavigationPath.MenuNav_MenuState = OrderMvvmMenuStateEnum.ItemChoose;
+            orderMvvm.CurrentNavigationPath.MenuNav_MenuState = OrderMvvmMenuStateEnum.Browse;
             orderMvvm.CurrentNavigationPath.MenuNav_CurrentTemporaryChosenParentItemUniqueId = null;
             orderMvvm.CurrentNavigationPath.MenuNav_CurrentSelectedCategoryItem = null;
             orderMvvm.CurrentNavigationPath.MenuNav_CurrentSelectedLevel = null;
@@ -581,7 +581,7 @@ namespace KC_OrderEngine.OrderEngineHelpers
             }
 
             //Przestaw aktualny stan menu na composition i oznacz, jaki item chcesz pracować tmczasowo przed dodywotnim zapisem w Order ! To później glana są wszelkie opcje = zaprezentować pasująłce.
-            orderMvvm.CurrentNavigationPath.MenuNav_MenuState = OrderMvvmMenuStateEnum.Compposition;
+            orderMvvm.CurrentNavigationPath.MenuNav_MenuState = OrderMvvmMenuStateEnum.ExtraComponentChoice;
             orderMvvm.CurrentNavigationPath.MenuNav_CurrentTemporaryChosenParentItemUniqueId = temporaryOrderFromHistory.AbsoluteParentId;
             orderMvvm.CurrentNavigationPath.MenuNav_CurrentSelectedCategory = temporaryOrderFromHistory.MenuNav_CurrentSelectedCategory;
             orderMvvm.CurrentNavigationPath.MenuNav_CurrentSelectedCategoryItem = temporaryOrderFromHistory.MenuNav_CurrentSelectedCategoryItem;
@@ -791,7 +791,7 @@ namespace KC_OrderEngine.OrderEngineHelpers
                 // ingredients below still come from every composed article.
                 var currentLevel = currentComposedArticleGroup.LevelList.OrderBy(x => x.DisplayWeight).First();
 
-                existingOrderMvvm.CurrentNavigationPath.MenuNav_MenuState = OrderMvvmMenuStateEnum.Compposition;
+                existingOrderMvvm.CurrentNavigationPath.MenuNav_MenuState = OrderMvvmMenuStateEnum.ExtraComponentChoice;
                 // Any earlier unfinished composition is discarded and replaced without a warning.
                 existingOrderMvvm.TemporaryChosenItems = new List<Order_ItemSelectedVm>();
                 existingOrderMvvm.TemporaryChosenItems.Add(currentItemToAdd);

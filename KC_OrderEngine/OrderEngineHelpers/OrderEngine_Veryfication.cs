@@ -49,21 +49,21 @@ namespace KC_OrderEngine.OrderEngineHelpers
         /// </summary>
         internal BasicOperationResultVm IsActionAllowedForCurrentVmState(OrderMvvmMenuStateEnum currentBrowsingState, OrderMvvmMenuTypeStateEnum currentMenuTypeState, RequestTypeEnum actionType)
         {
-            // These three states make up level choosing (condiment/addon), used by most
-            // LevelChoosing requests.
-            List<OrderMvvmMenuStateEnum> levelMenuGroup = new List<OrderMvvmMenuStateEnum> { OrderMvvmMenuStateEnum.LevelChoosing, OrderMvvmMenuStateEnum.LevelChoosing_StandardArticle, OrderMvvmMenuStateEnum.LevelChoosing_Promotion };
+            // The three level states, one per level type, in which most level requests are
+            // allowed.
+            List<OrderMvvmMenuStateEnum> levelMenuGroup = new List<OrderMvvmMenuStateEnum> { OrderMvvmMenuStateEnum.ExtraComponentChoice, OrderMvvmMenuStateEnum.ComponentChoice, OrderMvvmMenuStateEnum.RemoveExtraIngredientComponent };
 
             switch (actionType)
             {
-                // Both initialise variants need both states to still be Initialise, so a second
-                // initialisation is refused.
+                // Both initialise requests need an order not initialised yet, with no menu type
+                // chosen, so a second initialisation is refused.
                 case RequestTypeEnum.InitializeOrder:
-                    if (currentBrowsingState != OrderMvvmMenuStateEnum.Initialise || currentMenuTypeState != OrderMvvmMenuTypeStateEnum.Initialise)
+                    if (currentBrowsingState != OrderMvvmMenuStateEnum.NotInitialized || currentMenuTypeState != OrderMvvmMenuTypeStateEnum.Initialise)
                         return new BasicOperationResultVm(false, "Order VM is already initialized!");
                     else
                         return new BasicOperationResultVm(true, "");
                 case RequestTypeEnum.InitializeOrderAdditional:
-                    if (currentBrowsingState != OrderMvvmMenuStateEnum.Initialise || currentMenuTypeState != OrderMvvmMenuTypeStateEnum.Initialise)
+                    if (currentBrowsingState != OrderMvvmMenuStateEnum.NotInitialized || currentMenuTypeState != OrderMvvmMenuTypeStateEnum.Initialise)
                         return new BasicOperationResultVm(false, "Order VM is already initialized!");
                     else
                         return new BasicOperationResultVm(true, "");
@@ -104,10 +104,10 @@ namespace KC_OrderEngine.OrderEngineHelpers
                     else
                         return new BasicOperationResultVm(false, "Choosing giftcard is allowed only in Browse State from Menu Food Giftcard!");
 
-                // Unlike the other level actions, choosing the current item leaves out
-                // LevelChoosing_Promotion.
+                // Unlike the other level actions, choosing an item leaves out the ingredient
+                // level state, as ingredient levels take no choices.
                 case RequestTypeEnum.SelectLevelItem:
-                    if (currentBrowsingState == OrderMvvmMenuStateEnum.LevelChoosing_StandardArticle || currentBrowsingState == OrderMvvmMenuStateEnum.LevelChoosing)
+                    if (currentBrowsingState == OrderMvvmMenuStateEnum.ComponentChoice || currentBrowsingState == OrderMvvmMenuStateEnum.ExtraComponentChoice)
                         return new BasicOperationResultVm(true, "");
                     else
                         return new BasicOperationResultVm(false, "Selecting current level item is allowed only in Level choosing state (condiment/addon)!");

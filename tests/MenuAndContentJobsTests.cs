@@ -41,7 +41,7 @@ namespace Tests
             order = OrderEngineHelper.ChooseStandardMenu(OrderEngineHelper.AddReceiptToInitializedOrder(order, now), now);
             order = OrderEngineHelper.ChooseCategoryItem(OrderEngineHelper.ChooseCategory(order, M.Category, now), Guid.NewGuid(), M.Category, M.Cola, now);
 
-            Assert.Equal(OrderMvvmMenuTypeStateEnum.Standard, order.CurrentNavigationPath.MenuNav_MenuTypeState);
+            Assert.Equal(OrderMvvmMenuTypeStateEnum.StandardMenu, order.CurrentNavigationPath.MenuNav_MenuTypeState);
             Assert.Equal("Cola", order.CurrentOrder.OrderBasket[0].RitemList.Single().Name);
             Assert.Equal(5M, OrderEngineHelper.GetHashFromOrder(order.CurrentOrder).TotalPrice);
             Assert.Equal(M.LunchDeal, promotion.CurrentObject.PromotionList.Single().Id);

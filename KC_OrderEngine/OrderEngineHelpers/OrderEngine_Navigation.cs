@@ -19,7 +19,7 @@ namespace KC_OrderEngine.OrderEngineHelpers
         {
             var currentAction = JsonConvert.DeserializeObject<Action_ChooseMenuType>(orderRequest.RequestBody);
 
-            if (currentAction.MenuType == OrderMvvmMenuTypeStateEnum.Unknown)
+            if (currentAction.MenuType == OrderMvvmMenuTypeStateEnum.NotChosen)
             {
                 throw new Exception("Wrong Menu type!");
             }
@@ -275,15 +275,15 @@ namespace KC_OrderEngine.OrderEngineHelpers
             ArticleVm currentSelectedArticle;
             switch (orderMvvm.CurrentNavigationPath.MenuNav_MenuTypeState)
             {
-                case OrderMvvmMenuTypeStateEnum.MainMenuSelection:
+                case OrderMvvmMenuTypeStateEnum.PromotionMenu:
 
-                    // In the main menu type the selected item is looked up as a promotion id, not
+                    // In the promotion menu the selected item is looked up as a promotion id, not
                     // as a category item.
                     currentSelectedArticle = orderMvvm.PromotionMenuVm.PromotionList.FirstOrDefault(x => x.Id == orderMvvm.CurrentNavigationPath.MenuNav_CurrentSelectedCategoryItem).Article;
 
                     break;
 
-                case OrderMvvmMenuTypeStateEnum.StandardMenuSelection:
+                case OrderMvvmMenuTypeStateEnum.StandardMenu:
 
                     if(orderMvvm.CurrentNavigationPath.MenuNav_CurrentSelectedCategory == null)
                     {

@@ -49,7 +49,7 @@ namespace KC_OrderEngine.OrderEngineHelpers
             // Zaczytuję kolejne dania do wybrania w Menu typu PROMOTIONS
             // Wrzucam wybrane konkretne dania do listy tymczasowej... Jeżeli nie ma wszystkich dań do wybrania iod razu, idę dalej, nie dodaję danej pozycji go basket'a
             //
-            existingOrderMvvm = handleOrderItemFromExistingOrderMvvm(existingOrderMvvm, currentAction.UniqueId, currentAction.ExcludedIngredientList, orderRequest, null, currentCategoryItem, OrderMvvmMenuTypeStateEnum.Promotion);
+            existingOrderMvvm = handleOrderItemFromExistingOrderMvvm(existingOrderMvvm, currentAction.UniqueId, currentAction.ExcludedIngredientList, orderRequest, null, currentCategoryItem, OrderMvvmMenuTypeStateEnum.PromotionMenu);
 
             return existingOrderMvvm;
         }
@@ -133,13 +133,13 @@ namespace KC_OrderEngine.OrderEngineHelpers
                         orderMvvm = handleSelectCurrentLevelItem(orderMvvm, currentParentItem, orderRequest, currentCategoryItem, currentAction, OrderMvvmMenuTypeStateEnum.StandardMenu,currentCategory.Id);
                         break;
                     }
-                case OrderMvvmMenuTypeStateEnum.Promotion:
+                case OrderMvvmMenuTypeStateEnum.PromotionMenu:
                     {
                         checkConsistencyOfNavigationOfPromotionSelectCurrentLevelFunction(orderMvvm, currentParentItem);
 
                         var currentCategoryItem = getCurrentCategoryItemForPromotion(orderMvvm, orderMvvm.CurrentNavigationPath.MenuNav_CurrentSelectedCategoryItem.Value);
 
-                        orderMvvm = handleSelectCurrentLevelItem(orderMvvm, currentParentItem, orderRequest, currentCategoryItem, currentAction, OrderMvvmMenuTypeStateEnum.Promotion, null);
+                        orderMvvm = handleSelectCurrentLevelItem(orderMvvm, currentParentItem, orderRequest, currentCategoryItem, currentAction, OrderMvvmMenuTypeStateEnum.PromotionMenu, null);
                         break;
                     }
                 default:
@@ -227,7 +227,7 @@ namespace KC_OrderEngine.OrderEngineHelpers
 
             switch (orderMvvm.CurrentNavigationPath.MenuNav_MenuTypeState)
             {
-                case OrderMvvmMenuTypeStateEnum.Promotion:
+                case OrderMvvmMenuTypeStateEnum.PromotionMenu:
                     currentSelectedArticle = orderMvvm.PromotionMenuVm.PromotionList.FirstOrDefault((x) => x.Id == orderMvvm.CurrentNavigationPath.MenuNav_CurrentSelectedCategoryItem).Article;
                     break;
                 case OrderMvvmMenuTypeStateEnum.StandardMenu:
@@ -530,7 +530,7 @@ namespace KC_OrderEngine.OrderEngineHelpers
                         }
                         break;
                     }
-                case OrderMvvmMenuTypeStateEnum.Promotion:
+                case OrderMvvmMenuTypeStateEnum.PromotionMenu:
                     {
                         try
                         {
@@ -743,7 +743,7 @@ namespace KC_OrderEngine.OrderEngineHelpers
         private CategoryItemVm getCurrentCategoryItemForPromotion(Order_Mvvm orderMvvm, int id)
         {
             //czy obecna ścieżka żeże wskazuje na promotion menu ?
-            if (orderMvvm.CurrentNavigationPath == null || orderMvvm.CurrentNavigationPath.MenuNav_MenuTypeState != OrderMvvmMenuTypeStateEnum.Promotion)
+            if (orderMvvm.CurrentNavigationPath == null || orderMvvm.CurrentNavigationPath.MenuNav_MenuTypeState != OrderMvvmMenuTypeStateEnum.PromotionMenu)
             {
                 throw new Exception("Wrong navigation path!");
             }

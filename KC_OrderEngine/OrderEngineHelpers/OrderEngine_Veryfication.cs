@@ -58,12 +58,12 @@ namespace KC_OrderEngine.OrderEngineHelpers
                 // Both initialise requests need an order not initialised yet, with no menu type
                 // chosen, so a second initialisation is refused.
                 case RequestTypeEnum.InitializeOrder:
-                    if (currentBrowsingState != OrderMvvmMenuStateEnum.NotInitialized || currentMenuTypeState != OrderMvvmMenuTypeStateEnum.Initialise)
+                    if (currentBrowsingState != OrderMvvmMenuStateEnum.NotInitialized || currentMenuTypeState != OrderMvvmMenuTypeStateEnum.NotChosen)
                         return new BasicOperationResultVm(false, "Order VM is already initialized!");
                     else
                         return new BasicOperationResultVm(true, "");
                 case RequestTypeEnum.InitializeOrderAdditional:
-                    if (currentBrowsingState != OrderMvvmMenuStateEnum.NotInitialized || currentMenuTypeState != OrderMvvmMenuTypeStateEnum.Initialise)
+                    if (currentBrowsingState != OrderMvvmMenuStateEnum.NotInitialized || currentMenuTypeState != OrderMvvmMenuTypeStateEnum.NotChosen)
                         return new BasicOperationResultVm(false, "Order VM is already initialized!");
                     else
                         return new BasicOperationResultVm(true, "");
@@ -79,27 +79,26 @@ namespace KC_OrderEngine.OrderEngineHelpers
                         return new BasicOperationResultVm(false, "Choose menu type is allowed only in Browse State!");
                     else
                         return new BasicOperationResultVm(true, "");
-                // Category and category item choices need Browse together with the Standard menu
-                // type.
+                // Category and category item choices need Browse together with the standard menu.
                 case RequestTypeEnum.ChooseCategory:
-                    if (currentBrowsingState == OrderMvvmMenuStateEnum.Browse && currentMenuTypeState == OrderMvvmMenuTypeStateEnum.Standard)
+                    if (currentBrowsingState == OrderMvvmMenuStateEnum.Browse && currentMenuTypeState == OrderMvvmMenuTypeStateEnum.StandardMenu)
                         return new BasicOperationResultVm(true, "");
                     else
                         return new BasicOperationResultVm(false, "Choosing category is allowed only in Browse State from Menu Standard!");
                 case RequestTypeEnum.ChooseCategoryItem:
-                    if (currentBrowsingState == OrderMvvmMenuStateEnum.Browse && currentMenuTypeState == OrderMvvmMenuTypeStateEnum.Standard)
+                    if (currentBrowsingState == OrderMvvmMenuStateEnum.Browse && currentMenuTypeState == OrderMvvmMenuTypeStateEnum.StandardMenu)
                         return new BasicOperationResultVm(true, "");
                     else
                         return new BasicOperationResultVm(false, "Choosing category item is allowed only in Browse State from Menu Standard!");
-                // Promotion items need Browse together with the Promotion menu type.
+                // Promotion items need Browse together with the promotion menu.
                 case RequestTypeEnum.ChoosePromotionItem:
-                    if (currentBrowsingState == OrderMvvmMenuStateEnum.Browse && currentMenuTypeState == OrderMvvmMenuTypeStateEnum.Promotion)
+                    if (currentBrowsingState == OrderMvvmMenuStateEnum.Browse && currentMenuTypeState == OrderMvvmMenuTypeStateEnum.PromotionMenu)
                         return new BasicOperationResultVm(true, "");
                     else
                         return new BasicOperationResultVm(false, "Choosing promotion item is allowed only in Browse State from Menu Promotion!");
-                // Gift cards need Browse together with the FoodGiftcard menu type.
+                // Gift cards need Browse together with the gift card menu.
                 case RequestTypeEnum.ChooseGiftcardItem:
-                    if (currentBrowsingState == OrderMvvmMenuStateEnum.Browse && currentMenuTypeState == OrderMvvmMenuTypeStateEnum.FoodGiftcard)
+                    if (currentBrowsingState == OrderMvvmMenuStateEnum.Browse && currentMenuTypeState == OrderMvvmMenuTypeStateEnum.GiftcardMenu)
                         return new BasicOperationResultVm(true, "");
                     else
                         return new BasicOperationResultVm(false, "Choosing giftcard is allowed only in Browse State from Menu Food Giftcard!");

@@ -69,11 +69,11 @@ namespace KC_OrderEngine
             }
             // Runs before the switch so the handlers can rely on the checks made here. On failure
             // its message is rethrown as a plain Exception, and no handler runs.
-            var getNullResults = orderEngine_Veryfication.HandleNullableObjectVeryfication(orderMvvm, orderRequest);
+            var verificationResult = orderEngine_Veryfication.VerifyRequest(orderMvvm, orderRequest);
 
-            if (!getNullResults.IsSuccess)
+            if (!verificationResult.IsSuccess)
             {
-                throw new Exception(getNullResults.ErrorMessage);
+                throw new Exception(verificationResult.ErrorMessage);
             }
 
             // Every request type maps to exactly one handler method, and a new helper instance is
@@ -82,92 +82,70 @@ namespace KC_OrderEngine
             switch (orderRequest.Type)
             {
                 case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.InitializeOrder:
-                    var orderEngineInitialzation = new OrderEngine_Initialization();
-                    orderMvvm = orderEngineInitialzation.InitializeCurrentOrder(orderMvvm, orderRequest);
+                    orderMvvm = new OrderEngine_Initialization().InitializeCurrentOrder(orderMvvm, orderRequest);
                     break;
                 case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.InitializeOrderAdditional:
-                    var orderEngineInitializationAdditional = new OrderEngine_Initialization();
-                    orderMvvm = orderEngineInitializationAdditional.InitializeCurrentOrderAdditional(orderMvvm, orderRequest);
+                    orderMvvm = new OrderEngine_Initialization().InitializeCurrentOrderAdditional(orderMvvm, orderRequest);
                     break;
                 case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.CreateNewReceipt:
-                    var orderEngineReceipt = new OrderEngine_NewReceipt();
-                    orderMvvm = orderEngineReceipt.CreateNewReceiptForOrder(orderMvvm, orderRequest);
+                    orderMvvm = new OrderEngine_NewReceipt().CreateNewReceiptForOrder(orderMvvm, orderRequest);
                     break;
                 case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.ChooseMenuType:
-                    var orderEngineNavigation = new OrderEngine_Navigation();
-                    orderMvvm = orderEngineNavigation.NavigateToProperMenuType(orderMvvm, orderRequest);
+                    orderMvvm = new OrderEngine_Navigation().NavigateToProperMenuType(orderMvvm, orderRequest);
                     break;
                 case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.ChooseCategory:
-                    var orderEngineParentCategory1 = new OrderEngine_Navigation();
-                    orderMvvm = orderEngineParentCategory1.ChangeCurrentMenuCategory(orderMvvm, orderRequest);
+                    orderMvvm = new OrderEngine_Navigation().ChangeCurrentMenuCategory(orderMvvm, orderRequest);
                     break;
                 case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.ChooseCategoryItem:
-                    var orderEngineItem = new OrderEngine_OrderItem();
-                    orderMvvm = orderEngineItem.OrderItemFromCategory(orderMvvm, orderRequest);
+                    orderMvvm = new OrderEngine_OrderItem().OrderItemFromCategory(orderMvvm, orderRequest);
                     break;
                 case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.ChoosePromotionItem:
-                    var orderEnginePromotionItem = new OrderEngine_OrderItem();
-                    orderMvvm =  orderEnginePromotionItem.OrderItemFromPromotion(orderMvvm, orderRequest);
+                    orderMvvm = new OrderEngine_OrderItem().OrderItemFromPromotion(orderMvvm, orderRequest);
                     break;
                 case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.ChooseGiftcardItem:
-                    var orderEngineGiftCardItem = new OrderEngine_OrderItem();
-                    orderMvvm =  orderEngineGiftCardItem.OrderItemFromGiftcardMenu(orderMvvm, orderRequest);
+                    orderMvvm = new OrderEngine_OrderItem().OrderItemFromGiftcardMenu(orderMvvm, orderRequest);
                     break;
                 case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.SelectLevelItem:
-                    var orderEngineSelectItem = new OrderEngine_OrderItem();
-                    orderMvvm = orderEngineSelectItem.SelectCurrentLevelItem(orderMvvm, orderRequest);
+                    orderMvvm = new OrderEngine_OrderItem().SelectCurrentLevelItem(orderMvvm, orderRequest);
                     break;
                 case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.DeselectLevelItem:
-                    var orderEngineDeselectItem = new OrderEngine_OrderItem();
-                    orderMvvm = orderEngineDeselectItem.DeselectCurrentLevelItem(orderMvvm, orderRequest);
+                    orderMvvm = new OrderEngine_OrderItem().DeselectCurrentLevelItem(orderMvvm, orderRequest);
                     break;
                 case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.ChooseNextLevel:
-                    var orderEngineNextLevel = new OrderEngine_Navigation();
-                    orderMvvm = orderEngineNextLevel.ChooseNextLevel(orderMvvm, orderRequest);
+                    orderMvvm = new OrderEngine_Navigation().ChooseNextLevel(orderMvvm, orderRequest);
                     break;
                 case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.ChoosePreviousLevel:
-                    var orderEnginePreviousLevel = new OrderEngine_Navigation();
-                    orderMvvm = orderEnginePreviousLevel.ChoosePreviousLevel(orderMvvm, orderRequest);
+                    orderMvvm = new OrderEngine_Navigation().ChoosePreviousLevel(orderMvvm, orderRequest);
                     break;
                 case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.AcceptParentItemOptions:
-                    var orderEngineCustomizationfinish = new OrderEngine_OrderItem();
-                    orderMvvm = orderEngineCustomizationfinish.VerifyAndAcceptCurrentParentItemOptions(orderMvvm, orderRequest);
+                    orderMvvm = new OrderEngine_OrderItem().VerifyAndAcceptCurrentParentItemOptions(orderMvvm, orderRequest);
                     break;
                 case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.CancelParentItemOptions:
-                    var orderEngineCustomizationCancel = new OrderEngine_OrderItem();
-                    orderMvvm = orderEngineCustomizationCancel.CancelCurrentParentItemOptions(orderMvvm, orderRequest);
+                    orderMvvm = new OrderEngine_OrderItem().CancelCurrentParentItemOptions(orderMvvm, orderRequest);
                     break;
                 case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.EditParentItem:
-                    var orderEngineEditCustomization = new OrderEngine_OrderItem();
-                    orderMvvm = orderEngineEditCustomization.EditCurrentParentItemOptions(orderMvvm, orderRequest);
+                    orderMvvm = new OrderEngine_OrderItem().EditCurrentParentItemOptions(orderMvvm, orderRequest);
                     break;
                 case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.SelectCurrentBasketItem:
-                    var orderEngineSelectItemFromBasket = new OrderEngine_Basket();
-                    orderMvvm = orderEngineSelectItemFromBasket.SelectCurrentBasketItem(orderMvvm, orderRequest);
+                    orderMvvm = new OrderEngine_Basket().SelectCurrentBasketItem(orderMvvm, orderRequest);
                     break;
                 case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.RemoveCurrentBasketItem:
-                    var orderEngineRemoveItemFromBasket = new OrderEngine_Basket();
-                    orderMvvm = orderEngineRemoveItemFromBasket.RemoveCurrentBasketItem(orderMvvm, orderRequest);
+                    orderMvvm = new OrderEngine_Basket().RemoveCurrentBasketItem(orderMvvm, orderRequest);
                     break;
                 case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.IncrementBasketItem:
-                    var orderEngineChangeQuantity = new OrderEngine_Basket();
-                    orderMvvm = orderEngineChangeQuantity.IncrementCurrentBasketItem(orderMvvm, orderRequest);
+                    orderMvvm = new OrderEngine_Basket().IncrementCurrentBasketItem(orderMvvm, orderRequest);
                     break;
                 case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.DecrementBasketItem:
-                    var orderEnginechangeQuantityReverse = new OrderEngine_Basket();
-                    orderMvvm = orderEnginechangeQuantityReverse.DecrementCurrentBasketItem(orderMvvm, orderRequest);
+                    orderMvvm = new OrderEngine_Basket().DecrementCurrentBasketItem(orderMvvm, orderRequest);
                     break;
                 case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.AddKitchenMessage:
-                    var orderEngineMessageModifier = new OrderEngine_Basket();
-                    orderMvvm = orderEngineMessageModifier.AddMessageModifier(orderMvvm, orderRequest);
+                    orderMvvm = new OrderEngine_Basket().AddMessageModifier(orderMvvm, orderRequest);
                     break;
                 case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.RemoveKitchenMessage:
-                    var orderEngineRemoveMessageModifier = new OrderEngine_Basket();
-                    orderMvvm = orderEngineRemoveMessageModifier.RemoveMessageModifier(orderMvvm, orderRequest);
+                    orderMvvm = new OrderEngine_Basket().RemoveMessageModifier(orderMvvm, orderRequest);
                     break;
                 case KC_OrderEngine_Models.Order.Enum.RequestTypeEnum.ChooseCustomLevel:
-                    var orderEngine_ChooseCustomLevel = new OrderEngine_Navigation();
-                    orderMvvm = orderEngine_ChooseCustomLevel.ChooseCustomLevel(orderMvvm, orderRequest);
+                    orderMvvm = new OrderEngine_Navigation().ChooseCustomLevel(orderMvvm, orderRequest);
                     break;
                 default:
                     throw new ArgumentException("WRONG ACTION TYPE");

@@ -18,7 +18,7 @@ namespace KC_OrderEngine.OrderEngineHelpers
         /// initialised. Only the two initialise requests are accepted before that. CreateNewReceipt
         /// is also allowed on an empty basket.
         /// </summary>
-        internal BasicOperationResultVm HandleNullableObjectVeryfication(Order_Mvvm orderMvvm, SingleRequest orderRequest)
+        internal BasicOperationResultVm VerifyRequest(Order_Mvvm orderMvvm, SingleRequest orderRequest)
         {
             if (orderMvvm == null)
                 return new BasicOperationResultVm(false, "Given order is null!");
@@ -36,12 +36,10 @@ namespace KC_OrderEngine.OrderEngineHelpers
                 return new BasicOperationResultVm(true, "");
 
             // All other requests read both states from the current navigation path.
-            BasicOperationResultVm actionTypeValidationResult = IsActionAllowedForCurrentVmState(
+            return IsActionAllowedForCurrentVmState(
                 orderMvvm.CurrentNavigationPath.MenuNav_MenuState,
                 orderMvvm.CurrentNavigationPath.MenuNav_MenuTypeState,
                 orderRequest.Type);
-
-            return actionTypeValidationResult;
         }
         /// <summary>
         /// Maps each request type to the browsing state and menu type it needs. Unknown types

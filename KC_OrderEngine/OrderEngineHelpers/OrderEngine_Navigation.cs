@@ -325,15 +325,16 @@ namespace KC_OrderEngine.OrderEngineHelpers
 
         private static OrderMvvmMenuStateEnum determineCurrentStateFromSelectedLevel(LevelVm selectedLevel)
         {
-            // Level type 1 is component choice, 2 is extra component choice and 3 is removal of
-            // extra ingredients; any other value throws.
-            switch ((int)selectedLevel.Type)
+            // A product level is component choice, a condiment modifier level is extra component
+            // choice and an ingredient level is removal of extra ingredients; any other value
+            // throws.
+            switch (selectedLevel.Type)
             {
-                case 1:
+                case LevelTypeEnum.Product:
                     return OrderMvvmMenuStateEnum.ComponentChoice;
-                case 2:
+                case LevelTypeEnum.OtcondimentModifier:
                     return OrderMvvmMenuStateEnum.ExtraComponentChoice;
-                case 3:
+                case LevelTypeEnum.Ingredient:
                     return OrderMvvmMenuStateEnum.RemoveExtraIngredientComponent;
                 default:
                     throw new ArgumentException("WRONG SELECTEDLEVEL TYPE");

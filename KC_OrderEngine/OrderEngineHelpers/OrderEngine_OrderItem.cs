@@ -180,16 +180,16 @@ namespace KC_OrderEngine.OrderEngineHelpers
 
 
             //Jeżeli element do usunięcia to brak sałaty (8/RitemTypeEnum.OmittedIngredient) to przekonwertuj go na zwykly dodatek (6/RitemTypeEnum.OptionalIngredientAddition). W przeciwnym razie go usuń !
-            if(currentItemToDeselect.Ritem != null && ((int)currentItemToDeselect.Ritem.Type == 6 || (int)currentItemToDeselect.Ritem.Type == 8))
+            if(currentItemToDeselect.Ritem != null && (currentItemToDeselect.Ritem.Type == RitemTypeEnum.OptionalIngredientAddition || currentItemToDeselect.Ritem.Type == RitemTypeEnum.OmittedOptIngredient))
             {
-                // Type 6 and type 8 are toggled in place rather than removed, so an auto-added
+                // Optional additions and omitted ingredients are toggled in place rather than removed, so an auto-added
                 // ingredient row always stays in TemporaryChosenItems and is only flipped between
                 // omitted and added. Only rows of other types leave the list on deselect.
-                if((int)currentItemToDeselect.Ritem.Type == 6)
+                if(currentItemToDeselect.Ritem.Type == RitemTypeEnum.OptionalIngredientAddition)
                 {
                     currentItemToDeselect.Ritem.Type = RitemTypeEnum.OmittedOptIngredient;
                 }
-                else if((int)currentItemToDeselect.Ritem.Type == 8)
+                else if(currentItemToDeselect.Ritem.Type == RitemTypeEnum.OmittedOptIngredient)
                 {
                     currentItemToDeselect.Ritem.Type = RitemTypeEnum.OptionalIngredientAddition;
                 }

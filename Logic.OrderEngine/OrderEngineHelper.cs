@@ -25,7 +25,7 @@ namespace Logic.OrderEngine
 
             // A new engine instance is created per call, so no engine state is kept between calls.
             // Everything needed travels in the view model and the request.
-            var repo = new global::KC_OrderEngine.OrderEngine();
+            var orderEngine = new global::KC_OrderEngine.OrderEngine();
 
             var singleRequest = new SingleRequest()
             {
@@ -36,7 +36,7 @@ namespace Logic.OrderEngine
 
             // The engine's returned instance is the result, so callers must keep it rather than
             // the one passed in. Every wrapper below follows the same rule.
-            initializedVm = repo.MakeSingleRequest(initializedVm, singleRequest);
+            initializedVm = orderEngine.MakeSingleRequest(initializedVm, singleRequest);
 
             return initializedVm;
         }
@@ -50,7 +50,7 @@ namespace Logic.OrderEngine
             // CurrentOrder.
             order_Mvvm.CurrentOrder = new KC_OrderEngine_Models.Order.Order_Vm();
 
-            var repo = new global::KC_OrderEngine.OrderEngine();
+            var orderEngine = new global::KC_OrderEngine.OrderEngine();
 
             var singleRequest = new SingleRequest()
             {
@@ -59,7 +59,7 @@ namespace Logic.OrderEngine
                 RequestBody = JsonConvert.SerializeObject(new Action_InitOrderAdditionalVm() {OrderId = orderId })
             };
 
-            order_Mvvm = repo.MakeSingleRequest(order_Mvvm, singleRequest);
+            order_Mvvm = orderEngine.MakeSingleRequest(order_Mvvm, singleRequest);
 
             return order_Mvvm;
         }
@@ -70,7 +70,7 @@ namespace Logic.OrderEngine
         /// </summary>
         public static Order_Mvvm AddReceiptToInitializedOrder(Order_Mvvm order_Mvvm, DateTime requestTime)
         {
-            var repo = new global::KC_OrderEngine.OrderEngine();
+            var orderEngine = new global::KC_OrderEngine.OrderEngine();
 
             var singleRequest = new SingleRequest()
             {
@@ -84,27 +84,27 @@ namespace Logic.OrderEngine
                 })
             };
 
-            order_Mvvm = repo.MakeSingleRequest(order_Mvvm, singleRequest);
+            order_Mvvm = orderEngine.MakeSingleRequest(order_Mvvm, singleRequest);
 
             return order_Mvvm;
         }
 
         public static Order_Mvvm RepeatOrderFromRequestHistory(OrderHistoryVm currentObject, GiftcardMenuVm giftcardMenuVm, StandardMenuVm standardMenuVm, PromotionMenuVm promotionMenuVm)
         {
-            var repo = new global::KC_OrderEngine.OrderEngine();
+            var orderEngine = new global::KC_OrderEngine.OrderEngine();
 
             // Replays the recorded request history against the menus given here. If those menus
             // differ from the ones used when the history was recorded, the replayed order can
             // differ too. No request time is taken, because the timings come from the stored
             // history.
-            var order_Mvvm = repo.CreateOrder(standardMenuVm, giftcardMenuVm, promotionMenuVm,currentObject.Description.RequestHistory);
+            var order_Mvvm = orderEngine.CreateOrder(standardMenuVm, giftcardMenuVm, promotionMenuVm,currentObject.Description.RequestHistory);
 
             return order_Mvvm;
         }
 
         public static Order_Mvvm ChooseStandardMenu(Order_Mvvm order_Mvvm, DateTime requestTime)
         {
-            var repo = new global::KC_OrderEngine.OrderEngine();
+            var orderEngine = new global::KC_OrderEngine.OrderEngine();
 
             var singleRequest = new SingleRequest()
             {
@@ -116,14 +116,14 @@ namespace Logic.OrderEngine
                 })
             };
 
-            order_Mvvm = repo.MakeSingleRequest(order_Mvvm, singleRequest);
+            order_Mvvm = orderEngine.MakeSingleRequest(order_Mvvm, singleRequest);
 
             return order_Mvvm;
         }
 
         public static Order_Mvvm ChoosePromotionMenu(Order_Mvvm order_Mvvm, DateTime requestTime)
         {
-            var repo = new global::KC_OrderEngine.OrderEngine();
+            var orderEngine = new global::KC_OrderEngine.OrderEngine();
 
             var singleRequest = new SingleRequest()
             {
@@ -135,14 +135,14 @@ namespace Logic.OrderEngine
                 })
             };
 
-            order_Mvvm = repo.MakeSingleRequest(order_Mvvm, singleRequest);
+            order_Mvvm = orderEngine.MakeSingleRequest(order_Mvvm, singleRequest);
 
             return order_Mvvm;
         }
 
         public static Order_Mvvm ChooseGiftcardMenu(Order_Mvvm order_Mvvm, DateTime requestTime)
         {
-            var repo = new global::KC_OrderEngine.OrderEngine();
+            var orderEngine = new global::KC_OrderEngine.OrderEngine();
 
             var singleRequest = new SingleRequest()
             {
@@ -154,14 +154,14 @@ namespace Logic.OrderEngine
                 })
             };
 
-            order_Mvvm = repo.MakeSingleRequest(order_Mvvm, singleRequest);
+            order_Mvvm = orderEngine.MakeSingleRequest(order_Mvvm, singleRequest);
 
             return order_Mvvm;
         }
 
         public static Order_Mvvm ChooseGiftCardItem(Order_Mvvm order_Mvvm,Guid uniqueId, string giftcardItemId, DateTime requestTime)
         {
-            var repo = new global::KC_OrderEngine.OrderEngine();
+            var orderEngine = new global::KC_OrderEngine.OrderEngine();
 
             var singleRequest = new SingleRequest()
             {
@@ -174,14 +174,14 @@ namespace Logic.OrderEngine
                 })
             };
 
-            order_Mvvm = repo.MakeSingleRequest(order_Mvvm, singleRequest);
+            order_Mvvm = orderEngine.MakeSingleRequest(order_Mvvm, singleRequest);
 
             return order_Mvvm;
         }
 
         public static Order_Mvvm ChooseCategory(Order_Mvvm order_Mvvm, int categoryId, DateTime requestTime)
         {
-            var repo = new global::KC_OrderEngine.OrderEngine();
+            var orderEngine = new global::KC_OrderEngine.OrderEngine();
 
             var singleRequest = new SingleRequest()
             {
@@ -193,14 +193,14 @@ namespace Logic.OrderEngine
                 })
             };
 
-            order_Mvvm = repo.MakeSingleRequest(order_Mvvm, singleRequest);
+            order_Mvvm = orderEngine.MakeSingleRequest(order_Mvvm, singleRequest);
 
             return order_Mvvm;
         }
 
         public static Order_Mvvm ChooseCategoryItem(Order_Mvvm order_Mvvm, Guid uniqueId, int categoryId, int categoryItemId, DateTime requestTime)
         {
-            var repo = new global::KC_OrderEngine.OrderEngine();
+            var orderEngine = new global::KC_OrderEngine.OrderEngine();
 
             var singleRequest = new SingleRequest()
             {
@@ -214,14 +214,14 @@ namespace Logic.OrderEngine
                 })
             };
 
-            order_Mvvm = repo.MakeSingleRequest(order_Mvvm, singleRequest);
+            order_Mvvm = orderEngine.MakeSingleRequest(order_Mvvm, singleRequest);
 
             return order_Mvvm;
         }
 
         public static Order_Mvvm ChoosePromotionItem(Order_Mvvm order_Mvvm, Guid uniqueId, int promotionId, DateTime requestTime)
         {
-            var repo = new global::KC_OrderEngine.OrderEngine();
+            var orderEngine = new global::KC_OrderEngine.OrderEngine();
 
             var singleRequest = new SingleRequest()
             {
@@ -234,14 +234,14 @@ namespace Logic.OrderEngine
                 })
             };
 
-            order_Mvvm = repo.MakeSingleRequest(order_Mvvm, singleRequest);
+            order_Mvvm = orderEngine.MakeSingleRequest(order_Mvvm, singleRequest);
 
             return order_Mvvm;
         }
 
         public static Order_Mvvm RemoveCurrentBasketItem(Order_Mvvm order_Mvvm, DateTime requestTime)
         {
-            var repo = new global::KC_OrderEngine.OrderEngine();
+            var orderEngine = new global::KC_OrderEngine.OrderEngine();
 
             var singleRequest = new SingleRequest()
             {
@@ -250,7 +250,7 @@ namespace Logic.OrderEngine
                 RequestBody = ""
             };
 
-            order_Mvvm = repo.MakeSingleRequest(order_Mvvm, singleRequest);
+            order_Mvvm = orderEngine.MakeSingleRequest(order_Mvvm, singleRequest);
 
             return order_Mvvm;
         }
@@ -261,7 +261,7 @@ namespace Logic.OrderEngine
         /// </summary>
         public static Order_Mvvm SelectCurrentBasketItem(Order_Mvvm order_Mvvm, System.Guid itemToSelect, DateTime requestTime)
         {
-            var repo = new global::KC_OrderEngine.OrderEngine();
+            var orderEngine = new global::KC_OrderEngine.OrderEngine();
 
             var singleRequest = new SingleRequest()
             {
@@ -273,14 +273,14 @@ namespace Logic.OrderEngine
                 })
             };
 
-            order_Mvvm = repo.MakeSingleRequest(order_Mvvm, singleRequest);
+            order_Mvvm = orderEngine.MakeSingleRequest(order_Mvvm, singleRequest);
 
             return order_Mvvm;
         }
 
         public static Order_Mvvm DecrementBasketItem(Order_Mvvm order_Mvvm, DateTime requestTime)
         {
-            var repo = new global::KC_OrderEngine.OrderEngine();
+            var orderEngine = new global::KC_OrderEngine.OrderEngine();
 
             var singleRequest = new SingleRequest()
             {
@@ -289,14 +289,14 @@ namespace Logic.OrderEngine
                 RequestBody = ""
             };
 
-            order_Mvvm = repo.MakeSingleRequest(order_Mvvm, singleRequest);
+            order_Mvvm = orderEngine.MakeSingleRequest(order_Mvvm, singleRequest);
 
             return order_Mvvm;
         }
 
         public static Order_Mvvm IncrementBasketItem(Order_Mvvm order_Mvvm, DateTime requestTime)
         {
-            var repo = new global::KC_OrderEngine.OrderEngine();
+            var orderEngine = new global::KC_OrderEngine.OrderEngine();
 
             var singleRequest = new SingleRequest()
             {
@@ -305,14 +305,14 @@ namespace Logic.OrderEngine
                 RequestBody = ""
             };
 
-            order_Mvvm = repo.MakeSingleRequest(order_Mvvm, singleRequest);
+            order_Mvvm = orderEngine.MakeSingleRequest(order_Mvvm, singleRequest);
 
             return order_Mvvm;
         }
 
         public static Order_Mvvm DeselectLevelItem(Order_Mvvm order_Mvvm, System.Guid itemToDeselectId, DateTime requestTime)
         {
-            var repo = new global::KC_OrderEngine.OrderEngine();
+            var orderEngine = new global::KC_OrderEngine.OrderEngine();
 
             var singleRequest = new SingleRequest()
             {
@@ -324,7 +324,7 @@ namespace Logic.OrderEngine
                 })
             };
 
-            order_Mvvm = repo.MakeSingleRequest(order_Mvvm, singleRequest);
+            order_Mvvm = orderEngine.MakeSingleRequest(order_Mvvm, singleRequest);
 
             return order_Mvvm;
         }
@@ -334,7 +334,7 @@ namespace Logic.OrderEngine
         /// </summary>
         public static Order_Mvvm SelectLevelItem(Order_Mvvm order_Mvvm, Guid uniqueId, Guid parentId, Guid absoluteParentId, int levelId, int selectedLevelItemId , DateTime requestTime)
         {
-            var repo = new global::KC_OrderEngine.OrderEngine();
+            var orderEngine = new global::KC_OrderEngine.OrderEngine();
 
             var singleRequest = new SingleRequest()
             {
@@ -349,14 +349,14 @@ namespace Logic.OrderEngine
                 })
             };
 
-            order_Mvvm = repo.MakeSingleRequest(order_Mvvm, singleRequest);
+            order_Mvvm = orderEngine.MakeSingleRequest(order_Mvvm, singleRequest);
 
             return order_Mvvm;
         }
 
         public static Order_Mvvm ChooseNextLevel(Order_Mvvm order_Mvvm, DateTime requestTime)
         {
-            var repo = new global::KC_OrderEngine.OrderEngine();
+            var orderEngine = new global::KC_OrderEngine.OrderEngine();
 
             var singleRequest = new SingleRequest()
             {
@@ -365,14 +365,14 @@ namespace Logic.OrderEngine
                 RequestBody = ""
             };
 
-            order_Mvvm = repo.MakeSingleRequest(order_Mvvm, singleRequest);
+            order_Mvvm = orderEngine.MakeSingleRequest(order_Mvvm, singleRequest);
 
             return order_Mvvm;
         }
 
         public static Order_Mvvm ChoosePreviousLevel(Order_Mvvm order_Mvvm, DateTime requestTime)
         {
-            var repo = new global::KC_OrderEngine.OrderEngine();
+            var orderEngine = new global::KC_OrderEngine.OrderEngine();
 
             var singleRequest = new SingleRequest()
             {
@@ -381,14 +381,14 @@ namespace Logic.OrderEngine
                 RequestBody = ""
             };
 
-            order_Mvvm = repo.MakeSingleRequest(order_Mvvm, singleRequest);
+            order_Mvvm = orderEngine.MakeSingleRequest(order_Mvvm, singleRequest);
 
             return order_Mvvm;
         }
 
         public static Order_Mvvm AcceptParentItemOptions(Order_Mvvm order_Mvvm, DateTime requestTime)
         {
-            var repo = new global::KC_OrderEngine.OrderEngine();
+            var orderEngine = new global::KC_OrderEngine.OrderEngine();
 
             var singleRequest = new SingleRequest()
             {
@@ -397,14 +397,14 @@ namespace Logic.OrderEngine
                 RequestBody = ""
             };
 
-            order_Mvvm = repo.MakeSingleRequest(order_Mvvm, singleRequest);
+            order_Mvvm = orderEngine.MakeSingleRequest(order_Mvvm, singleRequest);
 
             return order_Mvvm;
         }
 
         public static Order_Mvvm CancelParentItemOptions(Order_Mvvm order_Mvvm, DateTime requestTime)
         {
-            var repo = new global::KC_OrderEngine.OrderEngine();
+            var orderEngine = new global::KC_OrderEngine.OrderEngine();
 
             var singleRequest = new SingleRequest()
             {
@@ -413,7 +413,7 @@ namespace Logic.OrderEngine
                 RequestBody = ""
             };
 
-            order_Mvvm = repo.MakeSingleRequest(order_Mvvm, singleRequest);
+            order_Mvvm = orderEngine.MakeSingleRequest(order_Mvvm, singleRequest);
 
             return order_Mvvm;
         }
@@ -423,7 +423,7 @@ namespace Logic.OrderEngine
         /// </summary>
         public static Order_Mvvm EditParentItem(Order_Mvvm order_Mvvm, DateTime requestTime)
         {
-            var repo = new global::KC_OrderEngine.OrderEngine();
+            var orderEngine = new global::KC_OrderEngine.OrderEngine();
 
             var singleRequest = new SingleRequest()
             {
@@ -432,7 +432,7 @@ namespace Logic.OrderEngine
                 RequestBody = ""
             };
 
-            order_Mvvm = repo.MakeSingleRequest(order_Mvvm, singleRequest);
+            order_Mvvm = orderEngine.MakeSingleRequest(order_Mvvm, singleRequest);
 
             return order_Mvvm;
         }
@@ -462,14 +462,14 @@ namespace Logic.OrderEngine
         /// </summary>
         public static OrderMvvmBasketHash GetHashFromOrder(KC_OrderEngine_Models.Order.Order_Vm order_Mvvm)
         {
-            var consistNsecheck = new global::KC_OrderEngine.OrderEngineHelpers.OrderEngine_ConsistencyCheck();
+            var consistencyCheck = new global::KC_OrderEngine.OrderEngineHelpers.OrderEngine_ConsistencyCheck();
 
-            return consistNsecheck.CreateHashFromOrder(order_Mvvm);
+            return consistencyCheck.CreateHashFromOrder(order_Mvvm);
         }
 
          public static Order_Mvvm AddKitchenMessage(Order_Mvvm order_Mvvm, Guid uniqueId, Guid parentId, Guid optSplittedRitemGuid, string message, decimal quantityToAssign, DateTime requestTime)
         {
-            var repo = new global::KC_OrderEngine.OrderEngine();
+            var orderEngine = new global::KC_OrderEngine.OrderEngine();
 
             var innerrequest = new Action_MessageModifierAdd()
             {
@@ -488,14 +488,14 @@ namespace Logic.OrderEngine
             };
 
 
-            order_Mvvm = repo.MakeSingleRequest(order_Mvvm, singleRequest);
+            order_Mvvm = orderEngine.MakeSingleRequest(order_Mvvm, singleRequest);
 
             return order_Mvvm;
         }
 
         public static Order_Mvvm RemoveKitchenMessage(Order_Mvvm order_Mvvm, Guid parentId, Guid modifierId, DateTime requestTime)
         {
-            var repo = new global::KC_OrderEngine.OrderEngine();
+            var orderEngine = new global::KC_OrderEngine.OrderEngine();
 
             // The note is located by parent item and modifier id together, so both must match the
             // values used when the note was added.
@@ -513,14 +513,14 @@ namespace Logic.OrderEngine
             };
 
 
-            order_Mvvm = repo.MakeSingleRequest(order_Mvvm, singleRequest);
+            order_Mvvm = orderEngine.MakeSingleRequest(order_Mvvm, singleRequest);
 
             return order_Mvvm;
         }
 
         public static Order_Mvvm ChooseCustomLevel(Order_Mvvm order_Mvvm, int composedArticleIdToChoose,int levelIdToChoose, DateTime requestTime)
         {
-            var repo = new global::KC_OrderEngine.OrderEngine();
+            var orderEngine = new global::KC_OrderEngine.OrderEngine();
 
             var singleRequest = new SingleRequest()
             {
@@ -533,7 +533,7 @@ namespace Logic.OrderEngine
                 })
             };
 
-            order_Mvvm = repo.MakeSingleRequest(order_Mvvm, singleRequest);
+            order_Mvvm = orderEngine.MakeSingleRequest(order_Mvvm, singleRequest);
 
             return order_Mvvm;
         }

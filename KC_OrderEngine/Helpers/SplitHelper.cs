@@ -110,8 +110,8 @@ namespace KC_OrderEngine.Helpers
 					{
 						// Ratio of the source's quantity before the split to the split amount,
 						// e.g. 6 / 2 = 3, so the new item takes a third of each discount value.
-						decimal allQuantity = sourceTotalQuantity / totalQuantityToSplit;
-						if (allQuantity == 0)
+						decimal splitRatio = sourceTotalQuantity / totalQuantityToSplit;
+						if (splitRatio == 0)
 						{
 							newDiscountRitem.Value = 0;
 						}
@@ -119,7 +119,7 @@ namespace KC_OrderEngine.Helpers
 						{
 							// Worked example: a discount value of 9 with ratio 3 moves 3 to the
 							// new item and leaves 6 on the source.
-							decimal sourceSplittedAmount = discountItem.Value / allQuantity;
+							decimal sourceSplittedAmount = discountItem.Value / splitRatio;
 							discountItem.Value = discountItem.Value - sourceSplittedAmount;
 							newDiscountRitem.Value = sourceSplittedAmount;
 						}

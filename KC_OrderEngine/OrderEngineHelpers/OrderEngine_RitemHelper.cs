@@ -142,9 +142,9 @@ namespace KC_OrderEngine.OrderEngineHelpers
             // (null) first.
             foreach (Order_RitemVm itemToIncrement in itemsToIncrement.OrderBy(x => x.VM_IdParent))
             {
-                decimal valueToSubtractFromIncrementValue = itemToIncrement.Opt_StartTotalQuantity.HasValue ? (itemToIncrement.Opt_StartTotalQuantity.Value * incrementValue) : (decimal.One * incrementValue);
+                decimal quantityToAdd = itemToIncrement.Opt_StartTotalQuantity.HasValue ? (itemToIncrement.Opt_StartTotalQuantity.Value * incrementValue) : (decimal.One * incrementValue);
 
-                decimal increasePositionFromOneToManyRate = valueToSubtractFromIncrementValue / itemToIncrement.TotalQuantity;
+                decimal increasePositionFromOneToManyRate = quantityToAdd / itemToIncrement.TotalQuantity;
 
                 if (itemToIncrement.VM_Opt_MaxQuantity.HasValue)
                 {
@@ -153,7 +153,7 @@ namespace KC_OrderEngine.OrderEngineHelpers
                     decimal alreadyIncrementedTotalPartialQuantity = orderBasketItems.Where(x => x.IdArticle == itemToIncrement.IdArticle).Sum(x => x.TotalQuantity)
                         + itemsToIncrement.Where(x => x != itemToIncrement && x.IdArticle == itemToIncrement.IdArticle).Sum(x => (x.Opt_StartTotalQuantity ?? decimal.One) * incrementValue);
 
-                    if ((alreadyIncrementedTotalPartialQuantity + valueToSubtractFromIncrementValue) > itemToIncrement.VM_Opt_MaxQuantity.Value)
+                    if ((alreadyIncrementedTotalPartialQuantity + quantityToAdd) > itemToIncrement.VM_Opt_MaxQuantity.Value)
                     {
                         throw new Exception($"Cannot increment partial item because it reached its max value! {itemToIncrement.Name}");
                     }
@@ -163,21 +163,21 @@ namespace KC_OrderEngine.OrderEngineHelpers
             // The second pass applies the increments after all items have passed the check.
             foreach (Order_RitemVm itemToIncrement in itemsToIncrement.OrderBy(x => x.VM_IdParent))
             {
-                decimal valueToSubtractFromIncrementValue = itemToIncrement.Opt_StartTotalQuantity.HasValue ? (itemToIncrement.Opt_StartTotalQuantity.Value * incrementValue) : (decimal.One * incrementValue);
+                decimal quantityToAdd = itemToIncrement.Opt_StartTotalQuantity.HasValue ? (itemToIncrement.Opt_StartTotalQuantity.Value * incrementValue) : (decimal.One * incrementValue);
 
-                decimal increasePositionFromOneToManyRate = valueToSubtractFromIncrementValue / itemToIncrement.TotalQuantity;
+                decimal increasePositionFromOneToManyRate = quantityToAdd / itemToIncrement.TotalQuantity;
                 
                 if(itemToIncrement.VM_Opt_MaxQuantity.HasValue)
                 {
                     decimal alreadyIncrementedTotalPartialQuantity = orderBasketItems.Where(x => x.IdArticle == itemToIncrement.IdArticle).Sum(x => x.TotalQuantity);
 
-                    if((alreadyIncrementedTotalPartialQuantity+valueToSubtractFromIncrementValue) > itemToIncrement.VM_Opt_MaxQuantity.Value)
+                    if((alreadyIncrementedTotalPartialQuantity+quantityToAdd) > itemToIncrement.VM_Opt_MaxQuantity.Value)
                     {
                         throw new Exception($"Cannot increment partial item because it reached its max value! {itemToIncrement.Name}");
                     }
                 }
 
-                itemToIncrement.TotalQuantity += valueToSubtractFromIncrementValue;
+                itemToIncrement.TotalQuantity += quantityToAdd;
 
                 // The measure is recomputed from the new quantity so it stays equal to quantity
                 // times OneMeasure.
